@@ -414,6 +414,19 @@ namespace SoltaTix
             }
         }
 
+        private void Parse_from_Local(string ret)
+        {
+            // recData[0] is "LocalCommand" and recData[1] is "AT+GTBAS=password", so [2] is the
+            // slot.
+            string[] recData = ret.Split(',');
+            int slot = int.Parse(recData[2]);
+            commands[slot] = ret.Replace("LocalCommand,", "");
+            command_text = string.Join("|", commands);
+            Command_Context = command_text;
+            if (slot == CB_INDEX_GTBAS.SelectedIndex)
+                UpdateUI(slot);
+        }
+
         private void Parse_from_Device(string ret)
         {
             string[] strs = new string[10];

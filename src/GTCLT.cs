@@ -419,6 +419,19 @@ namespace SoltaTix
             }
         }
 
+        public void Parse_from_Local(string ret)
+        {
+            // recData[0] is "LocalCommand" and recData[1] is "AT+GTCLT=password", so [2] is the
+            // group id.
+            string[] recData = ret.Split(',');
+            int group = int.Parse(recData[2]);
+            commands[group] = ret.Replace("LocalCommand,", "");
+            command_text = string.Join("|", commands);
+            Command_Context = command_text;
+            if (group == CB_GROUPID_GTCLT.SelectedIndex)
+                UpdateUI(group);
+        }
+
         public bool Parse_from_Device(string ret)
         {
             try
@@ -506,13 +519,13 @@ namespace SoltaTix
 			this.panel1 = new System.Windows.Forms.Panel();
 			this.label5 = new System.Windows.Forms.Label();
 			this.label4 = new System.Windows.Forms.Label();
-			this.collapsableGroup1 = new Tracker_UC.CollapsableGroup();
-			this.NUD_VEHICLELOW = new BSE.Windows.Forms.AdvanceNumericUpDown();
-			this.NUD_VEHICLEHIGH = new BSE.Windows.Forms.AdvanceNumericUpDown();
+			this.collapsableGroup1 = new SoltaTix.CollapsableGroup();
+			this.NUD_VEHICLELOW = new SoltaTix.AdvanceNumericUpDown();
+			this.NUD_VEHICLEHIGH = new SoltaTix.AdvanceNumericUpDown();
 			this.panel2 = new System.Windows.Forms.Panel();
-			this.NUD_LOWRPMTHRES_GTCLT = new BSE.Windows.Forms.AdvanceNumericUpDown();
-			this.NUD_HIGHRMPTHRES_GTCLT = new BSE.Windows.Forms.AdvanceNumericUpDown();
-			this.NUD_DEBOUNCETIME_GTCLT = new BSE.Windows.Forms.AdvanceNumericUpDown();
+			this.NUD_LOWRPMTHRES_GTCLT = new SoltaTix.AdvanceNumericUpDown();
+			this.NUD_HIGHRMPTHRES_GTCLT = new SoltaTix.AdvanceNumericUpDown();
+			this.NUD_DEBOUNCETIME_GTCLT = new SoltaTix.AdvanceNumericUpDown();
 			this.label8 = new System.Windows.Forms.Label();
 			this.label9 = new System.Windows.Forms.Label();
 			this.label6 = new System.Windows.Forms.Label();
@@ -527,7 +540,7 @@ namespace SoltaTix
 			this.CB_GROUPID_GTCLT = new System.Windows.Forms.ComboBox();
 			this.label16 = new System.Windows.Forms.Label();
 			this.label11 = new System.Windows.Forms.Label();
-			this.collapsableGroup2 = new Tracker_UC.CollapsableGroup();
+			this.collapsableGroup2 = new SoltaTix.CollapsableGroup();
 			this.CHECKLB_CANREPORTEXPMASK_GTCLT = new System.Windows.Forms.CheckedListBox();
 			this.CHECK_CANREPORTEXPMASKALL_GTCLT = new System.Windows.Forms.CheckBox();
 			this.label15 = new System.Windows.Forms.Label();
@@ -543,9 +556,9 @@ namespace SoltaTix
 			this.CHECK_CANDATAMASKALL_GTCLT = new System.Windows.Forms.CheckBox();
 			this.CHECKLB_CANDATAMASK_GTCLT = new System.Windows.Forms.CheckedListBox();
 			this.label10 = new System.Windows.Forms.Label();
-			this.collapsableGroup3 = new Tracker_UC.CollapsableGroup();
-			this.NUD_TOGGLETIMES = new BSE.Windows.Forms.AdvanceNumericUpDown();
-			this.NUD_DURATION = new BSE.Windows.Forms.AdvanceNumericUpDown();
+			this.collapsableGroup3 = new SoltaTix.CollapsableGroup();
+			this.NUD_TOGGLETIMES = new SoltaTix.AdvanceNumericUpDown();
+			this.NUD_DURATION = new SoltaTix.AdvanceNumericUpDown();
 			this.CHECK_OUTPUTSTATUS = new System.Windows.Forms.CheckBox();
 			this.CB_OUTPUTID = new System.Windows.Forms.ComboBox();
 			this.label20 = new System.Windows.Forms.Label();

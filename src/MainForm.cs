@@ -1675,7 +1675,7 @@ namespace SoltaTix
 						Executing_Command.str_send = string.Empty;
 						if ( Executing_Command.CommandResultType == CommandResultType.PASS )
 						{
-							new NewMessageBox( string.Format( "Succeed to {0} {1}" , Executing_Command.CmdType == CommandType.READ ? "read" : "write" , Executing_Command.CommandNum == CommandNumType.ONE ? Executing_Command.Command[ 0 ] : "All Commands" ) , Program.device_name + " MessageBox" , true ).ShowDialog();
+							new NewMessageBox( string.Format( "Succeed to {0} {1}" , Executing_Command.CmdType == CommandType.READ ? "read" : "write" , Executing_Command.CommandNum == CommandNum.SINGLE ? Executing_Command.Command[ 0 ] : "All Commands" ) , Program.device_name + " MessageBox" , true ).ShowDialog();
 						}
 						else if ( Executing_Command.CommandResultType == CommandResultType.PASSWORD_ERR )
 							new NewMessageBox( "Password Error" , Program.device_name + " MessageBox" , false ).ShowDialog();

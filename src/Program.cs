@@ -76,6 +76,7 @@ namespace SoltaTix
             catch (Exception ex)
             {
                 NewMessageBox msgBox = new NewMessageBox(ex.Message.ToString() + ex.StackTrace.ToString(), "MessageBox", false);
+                msgBox.ShowDialog();
                 writeLog(ex.Message.ToString() + ex.StackTrace.ToString());
             }
            
@@ -84,11 +85,13 @@ namespace SoltaTix
         {
             Exception error = e.ExceptionObject as Exception;
             NewMessageBox msgBox = new NewMessageBox(error.Message, "MessageBox", false);
+            msgBox.ShowDialog();
             writeLog(error.Message.ToString() + error.StackTrace.ToString());
         }
         static void Application_ThreadException(object sender, ThreadExceptionEventArgs e)
         {
             NewMessageBox msgBox = new NewMessageBox(e.Exception.Message, "MessageBox", false);
+            msgBox.ShowDialog();
             writeLog(e.Exception.Message.ToString() + e.Exception.StackTrace.ToString());
         }
         /// <summary>
