@@ -1,0 +1,51 @@
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Windows.Forms;
+using SoltaTix;
+using Tracker_UC;
+using Xunit;
+
+namespace SoltaTix.Tests
+{
+    public class StartTests
+    {
+        [Fact]
+        public void GotoDefaultBuildsTheNavigationAndTheWelcomePage()
+        {
+            Harness.Run(() =>
+            {
+                MainForm main = Harness.Start();
+                BSE.Windows.Forms.XPanderPanelList nav = Harness.Get<BSE.Windows.Forms.XPanderPanelList>(main, "xPanderPanelList1");
+                Assert.Equal(11, nav.Controls.Count);
+                Assert.Contains("Device Name: CV200LG", Harness.Get<BriDesc>(main, "bridesc").LB_INFO_BRIDESC.Text);
+
+                Dictionary<string, UC> pages = Harness.Get<Dictionary<string, UC>>(main, "Cmd_List");
+                Harness.Click(main, "GTBSI");
+                Assert.Equal(pages["GTBSI"].Command_Context, Harness.Get<TextBox>(main, "TB_SEND_MAINFORM").Text);
+                Assert.StartsWith("AT+GTBSI=", pages["GTBSI"].Command_Context);
+            });
+        }
+
+        [Fact]
+        public void IniReadsWhatItWroteAndEmptyForWhatIsMissing()
+        {
+            string path = Path.GetTempFileName();
+            File.Delete(path);
+            Ini ini = new Ini(path);
+            Assert.Equal("", ini.ReadValue("Setting", "Password"));
+
+            ini.WriteValue("Setting", "Password", "cv200");
+            ini.WriteValue("Other", "Key", "1");
+            ini.WriteValue("Setting", "DeviceBaud", "9600");
+            ini.WriteValue("Setting", "Password", "new");
+
+            Ini again = new Ini(path);
+            Assert.Equal("new", again.ReadValue("Setting", "Password"));
+            Assert.Equal("9600", again.ReadValue("Setting", "DeviceBaud"));
+            Assert.Equal("1", again.ReadValue("Other", "Key"));
+            Assert.Equal("", again.ReadValue("Other", "Password"));
+            Assert.Equal(new[] { "[Setting]", "Password=new", "DeviceBaud=9600", "[Other]", "Key=1" }, File.ReadAllLines(path));
+        }
+    }
+}
