@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Diagnostics;
+using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Runtime.ExceptionServices;
@@ -24,8 +25,8 @@ namespace SoltaTix.Tests
         public static readonly List<string> Messages = new List<string>();
         /// <summary>What the next file dialog is answered with.</summary>
         public static string FileName;
-        /// <summary>Called once for each modal form other than a message box.</summary>
-        public static Action<Form> OnDialog;
+        /// <summary>Called for each modal form other than a message box until it returns true.</summary>
+        public static Func<Form, bool> OnDialog;
 
         /// <summary>Starts the UI thread on first use (not in a static constructor, which the
         /// thread would wait on).</summary>
@@ -70,8 +71,8 @@ namespace SoltaTix.Tests
                     Get<ComboBox>(dialog, "fileNameComboBox").Text = FileName;
                     Get<Button>(dialog, "openSaveButton").PerformClick();
                 }
-                else if (f.Modal && OnDialog != null)
-                    OnDialog(f);
+                else if (!f.Modal || OnDialog == null || !OnDialog(f))
+                    seen.Remove(f);
             }
         }
 
@@ -106,11 +107,58 @@ namespace SoltaTix.Tests
             MainForm main = Main();
             if (!main.Visible)
             {
-                OnDialog = f => { if (f is COMWizard) Get<Button>(f, "BTN_GOTODEFAULT_COMWIZARD").PerformClick(); };
+                OnDialog = f => { Get<Button>(f, "BTN_GOTODEFAULT_COMWIZARD").PerformClick(); return true; };
                 main.Show();
                 Assert.True(WaitFor(() => Get<Dictionary<string, Tracker_UC.UC>>(main, "Cmd_List").Count > 0));
                 OnDialog = null;
             }
+            return main;
+        }
+
+        /// <summary>
+        /// Starts a device stand-in on /dev/ttyUSB&lt;port&gt; with a fresh data folder (ended with
+        /// the test run) and returns that folder.
+        /// </summary>
+        public static string Device(int port, params string[] options)
+        {
+            string data = Path.Combine(Path.GetTempPath(), "cv200lg-" + port + "-" + Guid.NewGuid().ToString("N"));
+            string here = Path.GetDirectoryName(typeof(Harness).Assembly.Location);
+            ProcessStartInfo psi = new ProcessStartInfo("python3", string.Format("device/cv200lg.py --port {0} --data {1} --factory device/factory.CV200 {2}", port, data, string.Join(" ", options)));
+            psi.WorkingDirectory = here;
+            psi.UseShellExecute = false;
+            psi.RedirectStandardOutput = true;
+            Process device = Process.Start(psi);
+            AppDomain.CurrentDomain.ProcessExit += (s, e) => { if (!device.HasExited) device.Kill(); };
+            device.StandardOutput.ReadLine();
+            return data;
+        }
+
+        /// <summary>
+        /// Runs the COM wizard on the main window against the device stand-in on the port:
+        /// "Try to Connect", then OK once it shows. The DataReceived pump runs from here on.
+        /// </summary>
+        public static MainForm Connect(string port, string password = "cv200")
+        {
+            MainForm main = Start();
+            SoltaTixPump.Pump.Start();
+            bool tried = false, done = false;
+            OnDialog = f =>
+            {
+                if (!tried)
+                {
+                    Get<ComboBox>(f, "CB_COM_COMWIZARD").Text = port;
+                    Get<TextBox>(f, "TB_PASSWORD_COMWIZARD").Text = password;
+                    Get<Button>(f, "BTN_TRY_COMWIZARD").PerformClick();
+                    tried = true;
+                }
+                if (!Get<Button>(f, "BTN_OK_COMWIZARD").Visible)
+                    return false;
+                Get<Button>(f, "BTN_OK_COMWIZARD").PerformClick();
+                return done = true;
+            };
+            Call(main, "TSMI_COMWIZARD_MAINFORM_Click", null, null);
+            OnDialog = null;
+            Assert.True(done, "the COM wizard did not connect");
             return main;
         }
 
