@@ -502,6 +502,8 @@ namespace SoltaTix
 					
 					Upgrade_List.Add( "Upgrade" , "Upgrade" );
 					Cmd_List.Add( "Upgrade", new Upgrade() );
+					Upgrade_List.Add( "Transfer" , "Bluetooth Upgrade" );
+					Cmd_List.Add( "Transfer" , new Transfer() );
 					
 					// Only lists passed here get a navigation panel.
 					Add_Navigation( "Welcome" , Welcome_List , true );
