@@ -174,9 +174,8 @@ class Device:
                 return False
             slots = [""] * 2 * (start - 1) + fields[4:4 + n] + [""] * 2 * (10 - end)
             fields = fields[:4] + slots + fields[4 + n:]
-        if len(fields) < MULTI.get(cmd, 0):
-            return False
-        key = fields[MULTI[cmd] - 1] if cmd in MULTI else ""
+        # An entry written without its ID (an empty page) is kept under "".
+        key = fields[MULTI[cmd] - 1] if cmd in MULTI and len(fields) >= MULTI[cmd] else ""
         self.store["commands"].setdefault(cmd, {})[key] = {"fields": fields, "tail": tail}
         if cmd == "GTCFG" and fields and fields[0]:
             self.store["password"] = fields[0]
@@ -298,11 +297,12 @@ def main():
     try:
         device = Device(master, args.data, args.factory, args.drop_bt_byte)
         print(link, flush=True)
-        while True:
-            ready = select.select([master], [], [], IDLE if device.mode != "at" else None)[0]
+        parent = os.getppid()
+        while os.getppid() == parent:     # ends with the program or test run that started it
+            ready = select.select([master], [], [], IDLE if device.mode != "at" else 1)[0]
             if ready:
                 device.feed(os.read(master, 4096))
-            else:
+            elif device.mode != "at":
                 device.idle()
     except KeyboardInterrupt:
         pass

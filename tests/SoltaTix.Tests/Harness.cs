@@ -141,6 +141,7 @@ namespace SoltaTix.Tests
         {
             MainForm main = Start();
             SoltaTixPump.Pump.Start();
+            Messages.Clear();
             bool tried = false, done = false;
             OnDialog = f =>
             {

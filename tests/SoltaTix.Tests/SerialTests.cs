@@ -1,4 +1,7 @@
+using System;
 using System.Collections.Generic;
+using System.IO;
+using System.Linq;
 using System.Windows.Forms;
 using SoltaTix;
 using Tracker_UC;
@@ -9,6 +12,17 @@ namespace SoltaTix.Tests
     /// <summary>The main window's device jobs, against the device stand-in.</summary>
     public class SerialTests
     {
+        static Dictionary<string, UC> Pages(MainForm main)
+        {
+            return Harness.Get<Dictionary<string, UC>>(main, "Cmd_List");
+        }
+
+        /// <summary>The commands the device stand-in received.</summary>
+        static string Received(string data)
+        {
+            return File.ReadAllText(Path.Combine(data, "storage/emulated/0/torvanor/log/commands.log"));
+        }
+
         [Fact]
         public void ComWizardConnectsAndReadsTheDeviceInformation()
         {
@@ -22,6 +36,63 @@ namespace SoltaTix.Tests
                 Assert.Equal("02:C2:00:00:00:01", Program.device_blemac);
                 Assert.Contains("IMEI: 860200041234563", Harness.Get<BriDesc>(main, "bridesc").LB_INFO_BRIDESC.Text);
                 Assert.Contains("MCU Version:CV200LG_MCU_R01A01", Harness.Get<ToolStripStatusLabel>(main, "TSSL_DEVINFO_MAINFORM").Text);
+
+                // Disconnect and Connect in the toolbar close and reopen the port.
+                ToolStripButton connect = Harness.Get<ToolStripButton>(main, "TSMI_CONNECT_MAINFORM");
+                connect.PerformClick();
+                Assert.False(main.sp.IsOpen);
+                Assert.Equal("Connect", connect.Text);
+                connect.PerformClick();
+                Assert.True(main.sp.IsOpen);
+                Assert.Equal("Disconnect", connect.Text);
+            });
+        }
+
+        [Fact]
+        public void SendStoresThePageAndReadShowsTheDeviceValues()
+        {
+            Harness.Run(() =>
+            {
+                string data = Harness.Device(10);
+                MainForm main = Harness.Connect("/dev/ttyUSB10");
+                GTPRS prs = (GTPRS)Pages(main)["GTPRS"];
+                Harness.Click(main, "GTPRS");
+                Harness.Get<NumericUpDown>(prs, "NUD_INTERVAL").Value = 120;
+                Harness.Get<Button>(main, "BTN_SEND_MAINFORM").PerformClick();
+                Assert.True(Harness.WaitFor(() => Harness.Messages.Contains("Succeed to write GTPRS")));
+                Assert.Contains("AT+GTPRS=cv200,0,120,", Received(data));
+
+                Harness.Get<NumericUpDown>(prs, "NUD_INTERVAL").Value = 300;
+                Harness.Get<Button>(main, "BTN_READ_MAINFORM").PerformClick();
+                Assert.True(Harness.WaitFor(() => Harness.Messages.Contains("Succeed to read GTPRS")));
+                Assert.Equal(120, Harness.Get<NumericUpDown>(prs, "NUD_INTERVAL").Value);
+
+                // Each step is in the operation log, which "Delete All" empties.
+                ListView log = Harness.Get<ListView>(main, "LV_OPERATIONLOG_MAINFORM");
+                Assert.Equal(new[] { "Write GTPRS Success", "Read GTPRS Success" }, log.Items.Cast<ListViewItem>().Select(i => i.SubItems[1].Text + " " + i.SubItems[3].Text));
+                log.ContextMenuStrip.Items[0].PerformClick();
+                Assert.Empty(log.Items);
+            });
+        }
+
+        [Fact]
+        public void SendAllAndReadAllGoThroughEveryPage()
+        {
+            Harness.Run(() =>
+            {
+                string data = Harness.Device(11);
+                MainForm main = Harness.Connect("/dev/ttyUSB11");
+                GTCLT clt = (GTCLT)Pages(main)["GTCLT"];
+                Harness.Get<ComboBox>(clt, "CB_GROUPID_GTCLT").SelectedIndex = 19;
+                Harness.Get<NumericUpDown>(clt, "NUD_DEBOUNCETIME_GTCLT").Value = 7;
+                Harness.Get<ToolStripButton>(main, "TSMI_SENDALL_MAINFORM").PerformClick();
+                Assert.True(Harness.WaitFor(() => Harness.Messages.Contains("Succeed to write All Commands"), 60000), string.Join("|", Harness.Messages));
+                Assert.Contains("AT+GTCLT=cv200,19,0,7,", Received(data));
+
+                Harness.Get<NumericUpDown>(clt, "NUD_DEBOUNCETIME_GTCLT").Value = 9;
+                Harness.Get<ToolStripButton>(main, "TSMI_READALL_MAINFORM").PerformClick();
+                Assert.True(Harness.WaitFor(() => Harness.Messages.Contains("Succeed to read All Commands"), 60000), string.Join("|", Harness.Messages));
+                Assert.Equal(7, Harness.Get<NumericUpDown>(clt, "NUD_DEBOUNCETIME_GTCLT").Value);
             });
         }
     }
