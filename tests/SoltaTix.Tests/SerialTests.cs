@@ -95,5 +95,90 @@ namespace SoltaTix.Tests
                 Assert.Equal(7, Harness.Get<NumericUpDown>(clt, "NUD_DEBOUNCETIME_GTCLT").Value);
             });
         }
+
+        static void Read(MainForm main, string cmd)
+        {
+            Harness.Click(main, cmd);
+            Harness.Messages.Clear();
+            Harness.Get<Button>(main, "BTN_READ_MAINFORM").PerformClick();
+            Assert.True(Harness.WaitFor(() => Harness.Messages.Count > 0));
+        }
+
+        [Fact]
+        public void AWrongPasswordFailsAndGtcfgChangesThePassword()
+        {
+            Harness.Run(() =>
+            {
+                string data = Harness.Device(12);
+                MainForm main = Harness.Connect("/dev/ttyUSB12", "wrong");
+                Read(main, "GTPRS");
+                Assert.Equal(new[] { "Password Error" }, Harness.Messages);
+
+                main = Harness.Connect("/dev/ttyUSB12");
+                Harness.Click(main, "GTCFG");
+                Harness.Get<TextBox>(Harness.Get<Dictionary<string, UC>>(main, "Cmd_List")["GTCFG"], "TB_NEWPASSWORD_GTCFG").Text = "secret";
+                Harness.Get<Button>(main, "BTN_SEND_MAINFORM").PerformClick();
+                Assert.True(Harness.WaitFor(() => Harness.Messages.Contains("Succeed to write GTCFG")));
+                Assert.Equal("secret", Program.password);
+                Read(main, "GTPRS");
+                Assert.Equal(new[] { "Succeed to read GTPRS" }, Harness.Messages);
+                Assert.Contains("AT+GTPRS?\"secret\"", Received(data));
+            });
+        }
+
+        [Fact]
+        public void RawComViewShowsTheTrafficAndParseExceptionShowsABadReply()
+        {
+            Harness.Run(() =>
+            {
+                Harness.Device(13);
+                MainForm main = Harness.Connect("/dev/ttyUSB13");
+                Harness.Call(main, "ProcessCmdKey", new Message(), Keys.Control | Keys.L);
+                Harness.Call(main, "ProcessCmdKey", new Message(), Keys.Control | Keys.Q);
+                RawComView raw = main.rawcomview_form;
+                raw.CHECK_SHOWSEND_RAWCOMVIEW.Checked = true;
+                raw.CB_COMMAND_RAWCOMVIEW.Text = "AT+GTPRS=cv200,x,60,1,2,2,2,0,,FFFF$";
+                raw.BTN_SEND_RAWCOMVIEW.PerformClick();
+                Assert.True(Harness.WaitFor(() => raw.RTB_LOG_RAWCOMVIEW.Text.Contains("] OK")));
+                Assert.Contains("[OUT][", raw.RTB_LOG_RAWCOMVIEW.Text);
+                Assert.Contains("] AT+GTPRS=cv200,x,60", raw.RTB_LOG_RAWCOMVIEW.Text);
+
+                // The device now answers a GTPRS read that the page cannot parse.
+                Read(main, "GTPRS");
+                Assert.Equal(new[] { "Failed to read GTPRS " }, Harness.Messages);
+                ParseException parse = Harness.Get<ParseException>(main, "parseexception_form");
+                Assert.True(Harness.WaitFor(() => Harness.Get<RichTextBox>(parse, "RTB_LOG_PARSEEXCEPTION").Text.Contains("START")));
+
+                // The sent commands come back in the next view's history.
+                raw.save_commands();
+                Assert.Contains("AT+GTPRS=cv200,x,60,1,2,2,2,0,,FFFF$", new RawComView().CB_COMMAND_RAWCOMVIEW.Items.Cast<string>());
+            });
+        }
+
+        [Fact]
+        public void AutoSaveComLogAppendsTheTrafficWhenTheWindowCloses()
+        {
+            Harness.Run(() =>
+            {
+                Harness.Device(14);
+                MainForm main = Harness.Connect("/dev/ttyUSB14");
+                Harness.OnDialog = f =>
+                {
+                    ((Option)f).CHECK_AUTOSAVE_OPTION.Checked = true;
+                    ((Option)f).AcceptButton.PerformClick();
+                    return true;
+                };
+                Harness.Get<ToolStripMenuItem>(main, "TSMI_OPTIONS_MAINFORM").PerformClick();
+                Harness.OnDialog = null;
+                Assert.True(Program.auto_sp_enable);
+                Assert.Contains("AutoSaveComLog=1", File.ReadAllText("Config.ini"));
+
+                Read(main, "GTPRS");
+                Harness.Call(main, "MainForm_FormClosing", null, null);
+                Program.auto_sp_enable = false;
+                string log = File.ReadAllText("Log/UartLog/" + System.DateTime.Now.ToString("yyyy-MM-dd") + ".txt");
+                Assert.Contains("] +GTPRS:0101,CV200LG,", log);
+            });
+        }
     }
 }
