@@ -1,3 +1,4 @@
+using System;
 using System.Drawing;
 using System.Windows.Forms;
 
@@ -30,10 +31,8 @@ namespace SoltaTix
             Controls.Add(BTN_OK_NEWMESSAGEBOX);
             AcceptButton = BTN_OK_NEWMESSAGEBOX;
             Text = title;
-            AutoSize = true;
-            AutoSizeMode = AutoSizeMode.GrowAndShrink;
-            MinimumSize = new Size(300, 120);
-            Padding = new Padding(0, 0, 15, 0);
+            Size text_size = LB_MSG_NEWMESSAGEBOX.GetPreferredSize(LB_MSG_NEWMESSAGEBOX.MaximumSize);
+            ClientSize = new Size(Math.Max(300, text_size.Width + 30), text_size.Height + 30 + BTN_OK_NEWMESSAGEBOX.Height);
             FormBorderStyle = FormBorderStyle.FixedDialog;
             MaximizeBox = false;
             MinimizeBox = false;
