@@ -21,9 +21,17 @@ namespace SoltaTix.Tests
                 Assert.Contains("Device Name: CV200LG", Harness.Get<BriDesc>(main, "bridesc").LB_INFO_BRIDESC.Text);
 
                 Dictionary<string, UC> pages = Harness.Get<Dictionary<string, UC>>(main, "Cmd_List");
-                Harness.Click(main, "GTBSI");
-                Assert.Equal(pages["GTBSI"].Command_Context, Harness.Get<TextBox>(main, "TB_SEND_MAINFORM").Text);
-                Assert.StartsWith("AT+GTBSI=", pages["GTBSI"].Command_Context);
+                // Each link opens its page with the page's command text in the send box.
+                foreach (string cmd in pages.Keys)
+                {
+                    Harness.Click(main, cmd);
+                    Assert.Same(pages[cmd], Harness.Get<Panel>(main, "PL_PAGES_MAINFORM").Controls[0]);
+                    if (Program.MultiCmds_Mark.Contains(cmd))
+                        Assert.Equal(pages[cmd].Command_Context.Split(cmd == "GTDSS" ? '^' : '|'), Harness.Get<ComboBox>(main, "CB_SEND_MAINFORM").Items.Cast<string>());
+                    else
+                        Assert.Equal(pages[cmd].Command_Context, Harness.Get<TextBox>(main, "TB_SEND_MAINFORM").Text);
+                }
+                Assert.Equal("AT+GTBSI=cv200,FFFF$", pages["GTBSI"].Command_Context);
             });
         }
 
