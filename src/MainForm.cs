@@ -373,6 +373,8 @@ namespace SoltaTix
 					
 					ServerConn_List.Add( "GTNTS" , "Network Selection" );
 					Cmd_List.Add( "GTNTS" , new GTNTS() );
+					ServerConn_List.Add( "GTHRM" , "Mask for HEX Report" );
+					Cmd_List.Add( "GTHRM" , new GTHRM() );
 					
 					DeviceConf_List.Add( "GTCFG" , "Global Configuration" );
 					Cmd_List.Add( "GTCFG" , new GTCFG() );
@@ -428,6 +430,8 @@ namespace SoltaTix
 
 					AlarmSett_List.Add( "GTDSS" , "DSS Events Settings" );
 					Cmd_List.Add( "GTDSS" , new GTDSS() );
+					AlarmSett_List.Add( "GTTMP" , "Temperature Alarm" );
+					Cmd_List.Add( "GTTMP" , new GTTMP() );
 					
 
 					Bluetooth_List.Add( "GTBTS" , "Bluetooth Setting" );
@@ -448,6 +452,12 @@ namespace SoltaTix
 					Cmd_List.Add( "GTOPB" , new GTOPB() );
 					IOAppl_List.Add( "GTDIS" , "Digital Input Port Settings" );
 					Cmd_List.Add( "GTDIS" , new GTDIS() );
+					IOAppl_List.Add( "GTAIS" , "Analog Input Port" );
+					Cmd_List.Add( "GTAIS" , new GTAIS() );
+					IOAppl_List.Add( "GTIOB" , "User-defined Output Port Action Triggered by Input" );
+					Cmd_List.Add( "GTIOB" , new GTIOB() );
+					IOAppl_List.Add( "GTUDF" , "Input Events as the Acting Precondition of the Stored Commands" );
+					Cmd_List.Add( "GTUDF" , new GTUDF() );
 					
 					RecorderSett_List.Add( "GTREC" , "Recorder Parameters Configuration" );
 					
@@ -469,6 +479,8 @@ namespace SoltaTix
 					Cmd_List.Add( "GTURT" , new GTURT() );
 					SerialPort_List.Add( "GTDAT" , "Transparent Data Transmission" );
 					Cmd_List.Add( "GTDAT" , new GTDAT() );
+					SerialPort_List.Add( "GTMUT" , "Serial Port Parameters to Support Data Exchange" );
+					Cmd_List.Add( "GTMUT" , new GTMUT() );
 					SerialPort_List.Add( "GTCAN" , "CANBUS Device Configuration" );
 					Cmd_List.Add( "GTCAN" , new GTCAN() );
 					SerialPort_List.Add( "GTCLT" , "CANBUS Alarm Settings" );
