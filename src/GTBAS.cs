@@ -622,6 +622,7 @@ namespace SoltaTix
 
                  
             }
+            Command_Context = command_text = string.Join("|", commands);
             // Only the slot currently selected in the index box is loaded into the form.
             UpdateUI(CB_INDEX_GTBAS.SelectedIndex);
 

@@ -196,6 +196,7 @@ namespace SoltaTix
                 "" + ',' +
                 "FFFF$";
             }
+            Command_Context = command_text = string.Join("|", commands);
             UpdateUI(CB_IOBID_GTIOB.SelectedIndex);
         }
 
@@ -206,6 +207,7 @@ namespace SoltaTix
             // exception.
             int IOBID = int.Parse(Content[2]);
             commands[IOBID] = ret.Replace("LocalCommand,", "");
+            Command_Context = command_text = string.Join("|", commands);
             if (IOBID == CB_IOBID_GTIOB.SelectedIndex)
                 UpdateUI(CB_IOBID_GTIOB.SelectedIndex);
         }

@@ -142,6 +142,7 @@ namespace SoltaTix
                 commands[index] = string.Format("AT+GTPEO={0},{1},{2},{3},{4},{5},{6},{7},{8},{9},{10},{11},{12},{13},{14},FFFF$",
                     Program.password, Parameter[2], Parameter[3], length, temp, Polygon, Parameter[26],"","","","","","","","");
               }
+            Command_Context = command_text = string.Join("|", commands);
             // Only the selected zone is shown; the others load when picked.
             UpdateUI(CB_GEOID_GTPEO.SelectedIndex);
           
@@ -152,6 +153,7 @@ namespace SoltaTix
            // Field 0 is the prefix and field 1 holds the password, so field 2 is the zone index.
            int index = int.Parse(Parameter[2]);
            commands[index] = ret.Replace("LocalCommand,", "");
+           Command_Context = command_text = string.Join("|", commands);
            if (index == CB_GEOID_GTPEO.SelectedIndex) UpdateUI(CB_GEOID_GTPEO.SelectedIndex);
 
        }

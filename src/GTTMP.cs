@@ -154,6 +154,7 @@ namespace SoltaTix
                     ,"","", element[11 + 21 * i], element[12 + 21 * i], "", "", element[15 + 21 * i], element[16 + 21 * i], element[17 + 21 * i]
                     , element[18 + 21 * i],"","", "", "");
             }
+            this.Command_Context = command_text = string.Join("|", commands);
             UpdateUI(this.CB_ALARMID_GTTMP.SelectedIndex);
         }
 
@@ -164,6 +165,7 @@ namespace SoltaTix
             // must be 0 to 7.
             int i=int.Parse(element[2]);
             commands[i] = ret.Replace("LocalCommand,", "");
+            this.Command_Context = command_text = string.Join("|", commands);
             if (i == CB_ALARMID_GTTMP.SelectedIndex)
                 UpdateUI(CB_ALARMID_GTTMP.SelectedIndex);
         }

@@ -287,6 +287,7 @@ namespace SoltaTix
                 commands[i] = String.Format("AT+GTUDF={0},{1},{2},{3},{4},{5},{6},{7},{8},{9},{10},{11},{12},FFFF$",
                     Program.password, fix[2], fix[3], fix[4], fix[5], fix[6], fix[7], fix[8], fix[9], fix[10], fix[11], fix[12], fix[13]);
             }
+            this.Command_Context = command_text = string.Join("|", commands);
             UpdateUI(CB_GROUPID_GTUDF.SelectedIndex);
         }
 
@@ -297,8 +298,9 @@ namespace SoltaTix
             // ParseCmd reports it.
             int index = int.Parse(strlst[3]);
             commands[index] = ret.Replace("LocalCommand,", "");
+            this.Command_Context = command_text = string.Join("|", commands);
 
-            // Other groups are only stored and load when selected.
+            // Other groups load into the controls when selected.
             if(index == CB_GROUPID_GTUDF.SelectedIndex)
                 UpdateUI(CB_GROUPID_GTUDF.SelectedIndex);
 
