@@ -789,11 +789,13 @@ namespace SoltaTix
                 strs[13]);
             }
 
+            command_text = "";
             for (int i = 0; i < commands.Length; i++)
             {
                 command_text += commands[i];
                 if (i != commands.Length - 1) command_text += "^";
             }
+            Command_Context = command_text;
             UpdateUI(CB_EVENTID.SelectedIndex);
         }
         public void Parse_from_Local(string ret)
