@@ -409,7 +409,7 @@ namespace SoltaTix
                 if (ret.StartsWith("LocalCommand,"))
                     Parse_from_Local(ret);
                 else
-                   Parse_from_Device(ret);
+                   return Parse_from_Device(ret);
                 return true;
             }
             catch (System.Exception err)
