@@ -356,6 +356,7 @@ namespace SoltaTix
                         CHECKLB_DAT_GTHRM.SetItemChecked(i, false);
                     b <<= 1;
                 }
+                base.Command_Context = GetCommandText();
             }
             catch (Exception ex)
             {
