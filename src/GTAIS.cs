@@ -713,8 +713,9 @@ namespace SoltaTix
                 NUD_TOGGLETIMES_GTAIS.Value = decimal.Parse(buf[11]);
                 CHECK_SYNCFRI_GTAIS.Checked = buf[12].Equals("1") ? true : false;
 
-                // Debounce is set before count, so it is checked against the count still on
-                // screen, not the one in the reply.
+                // Count is set before and after debounce, so neither is checked against the value
+                // still on screen: a reply with debounce below count lands as sent.
+                NUD_FUELCOUNT_GTAIS.Value = decimal.Parse(buf[30]);
                 NUD_FUELDEBOUNCE_GTAIS.Value = decimal.Parse(buf[27]);
                 NUD_FUELDELAY_GTAIS.Value = decimal.Parse(buf[28]);
                 NUD_FUELALARM_GTAIS.Value = decimal.Parse(buf[29]);
