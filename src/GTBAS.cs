@@ -462,9 +462,8 @@ namespace SoltaTix
                 // goes in first instead.
                 if(str[3].Equals("1"))
                 {
-                    // For type 1, reply field 12 is not copied. Reply fields 13..18 become command
-                    // fields 11..16, which hold the output ID, status, duration, toggle times and
-                    // two blanks.
+                    // Reply fields 12..17 become command fields 11..16, which hold the output ID,
+                    // status, duration, toggle times and two blanks.
                     commands[i] = string.Format("AT+GTBAS={0},{1},{2},{3},{4},{5},{6},{7},{8},{9},{10},{11},{12},{13},{14},{15},{16},FFFF$",
                 Program.password,
                 str[2],
@@ -477,12 +476,12 @@ namespace SoltaTix
                 str[9],
                 str[10],
                 str[11],
+                str[12],
                  str[13],
                 str[14],
                 str[15],
                      str[16],
-                str[17],
-                     str[18])
+                str[17])
                    ;
                 }
                 else if (str[3].Equals("4"))
