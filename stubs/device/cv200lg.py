@@ -189,6 +189,9 @@ class Device:
             return ["ERROR"]
         order = sorted(entries, key=lambda k: (0, int(k), k) if k.isdigit() else (1, 0, k))
         head = "+%s:%s,%s," % (cmd, PROTOCOL, DEVICE)
+        if cmd == "GTOUT":    # the reply gives the long-operation time (field 17) third
+            entries = {k: {"fields": e["fields"][:1] + e["fields"][16:17] + e["fields"][1:16] + e["fields"][17:],
+                           "tail": e["tail"]} for k, e in entries.items()}
         if cmd in ONE_LINE:
             fields = [f for k in order for f in entries[k]["fields"]]
             lines = [head + ",".join(fields + [entries[order[-1]]["tail"]]) + "$"]

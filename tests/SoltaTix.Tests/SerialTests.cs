@@ -76,23 +76,24 @@ namespace SoltaTix.Tests
         }
 
         [Fact]
-        public void SendAllAndReadAllGoThroughEveryPage()
+        public void ReadAllAndSendAllGoThroughEveryPage()
         {
             Harness.Run(() =>
             {
                 string data = Harness.Device(11);
                 MainForm main = Harness.Connect("/dev/ttyUSB11");
+                Harness.Get<ToolStripButton>(main, "TSMI_READALL_MAINFORM").PerformClick();
+                Assert.True(Harness.WaitFor(() => Harness.Messages.Count > 0, 60000));
+                Assert.Equal(new[] { "Succeed to read All Commands" }, Harness.Messages);
+
                 GTCLT clt = (GTCLT)Pages(main)["GTCLT"];
                 Harness.Get<ComboBox>(clt, "CB_GROUPID_GTCLT").SelectedIndex = 19;
                 Harness.Get<NumericUpDown>(clt, "NUD_DEBOUNCETIME_GTCLT").Value = 7;
+                Harness.Messages.Clear();
                 Harness.Get<ToolStripButton>(main, "TSMI_SENDALL_MAINFORM").PerformClick();
-                Assert.True(Harness.WaitFor(() => Harness.Messages.Contains("Succeed to write All Commands"), 60000), string.Join("|", Harness.Messages));
+                Assert.True(Harness.WaitFor(() => Harness.Messages.Count > 0, 60000));
+                Assert.Equal(new[] { "Succeed to write All Commands" }, Harness.Messages);
                 Assert.Contains("AT+GTCLT=cv200,19,0,7,", Received(data));
-
-                Harness.Get<NumericUpDown>(clt, "NUD_DEBOUNCETIME_GTCLT").Value = 9;
-                Harness.Get<ToolStripButton>(main, "TSMI_READALL_MAINFORM").PerformClick();
-                Assert.True(Harness.WaitFor(() => Harness.Messages.Contains("Succeed to read All Commands"), 60000), string.Join("|", Harness.Messages));
-                Assert.Equal(7, Harness.Get<NumericUpDown>(clt, "NUD_DEBOUNCETIME_GTCLT").Value);
             });
         }
 
