@@ -7,9 +7,10 @@ below, GT command reads and writes from a configuration store in its data folder
 boot loader (AT+QFCT=0803, hand-shake, length-prefixed packets) and the Bluetooth file
 transfer (AT+FTP). Every reply line ends in CR LF and follows an echo of the command line;
 the baud rate is ignored. Each command line received is appended to the command log.
-The host sends no MCU image length: the boot loader takes the image as complete when the line
-stays quiet for a while after an acknowledged packet (or an AT line comes instead of a packet),
-and the new firmware then reports the "<name>_MCU_R<version>" text that the image carries.
+The host sends neither the .enc header nor an MCU image length: the boot loader takes the
+image as complete when the line stays quiet for a while after an acknowledged packet (or an AT
+line comes instead of a packet), and the new firmware then reports the "<name>_MCU_R<version>"
+text that the image carries.
 
   python3 cv200lg.py [--port N] [--data DIR] [--factory FILE] [--drop-bt-byte OFFSET]
 
@@ -123,6 +124,8 @@ class Device:
 
     def idle(self):
         if self.mode == "boot":
+            if self.buf:                 # a packet cut short: the old firmware stays
+                self.image, self.buf = b"", b""
             self.boot_end()
         elif self.mode == "ftp":
             self.mode, self.buf, self.ftp = "at", b"", {}
@@ -140,7 +143,7 @@ class Device:
         if line in fixed:
             return [fixed[line], "OK"] if fixed[line] else ["OK"]
         if line == "AT+QFCT=0803":
-            self.mode, self.phase, self.run, self.image, self.packets = "boot", "handshake", 0, b"", 0
+            self.mode, self.phase, self.run, self.image = "boot", "handshake", 0, b""
             return ["mcu_jump_to_bootloader"]
         if re.match(r"AT\+ADB=[01],|AT\+LOGCAT=[01]$|AT\+UARTLOG=2(,\d+)*$", line):
             return ["OK"]
@@ -236,13 +239,14 @@ class Device:
                     out.write(f["data"])
             self.send(b"+ACK:READY\r\n")
 
-    # MCU boot loader. Returns False while it waits for more bytes.
+    # MCU boot loader: hand-shake, then packets (two-byte big-endian length and that many bytes),
+    # each acknowledged with "3". Returns False while it waits for more bytes.
     def boot(self):
-        if self.buf.startswith(b"AT") and (self.phase == "packets" or b"\n" in self.buf):
-            self.boot_end()                      # the host talks AT again: boot the firmware
+        if self.buf.startswith(b"AT"):
+            self.boot_end()                      # the host talks AT again: run the firmware
             return True
         if self.phase == "handshake":
-            for i, b in enumerate(self.buf):
+            for b in self.buf:
                 self.run = self.run + 1 if b in b"UZ" else 0
                 if self.run == 100:
                     self.send(b"3" * 100)        # stay at 115200
@@ -258,22 +262,20 @@ class Device:
         length = self.buf[0] * 256 + self.buf[1]
         self.image += self.buf[2:2 + length]
         self.buf = self.buf[2 + length:]
-        self.packets += 1
         self.send(b"3")
         return True
 
     def boot_end(self):
-        # The image is complete when the host stops after an acknowledged packet. The new
-        # firmware reports the name that the image carries.
-        if self.phase == "packets" and self.packets and not (self.buf and not self.buf.startswith(b"AT")):
+        # The host sends no image length and nothing after the last packet: the image is whole
+        # when the host talks AT again or goes quiet after an acknowledged packet. The new
+        # firmware then reports the "<name>_MCU_R<version>" text that the image carries.
+        if self.image:
             with open(os.path.join(self.data, "mcu_image.bin"), "wb") as out:
                 out.write(self.image)
             m = re.search(rb"[A-Za-z0-9]+_MCU_R[A-Za-z0-9]+", self.image)
             if m:
                 self.store["mcu_firmware"] = m.group(0).decode()
                 self.save()
-        if not self.buf.startswith(b"AT"):
-            self.buf = b""
         self.mode = "at"
 
 
