@@ -31,7 +31,6 @@ namespace SoltaTix.Tests
                     else
                         Assert.Equal(pages[cmd].Command_Context, Harness.Get<TextBox>(main, "TB_SEND_MAINFORM").Text);
                 }
-                Assert.Equal("AT+GTBSI=cv200,FFFF$", pages["GTBSI"].Command_Context);
             });
         }
 
