@@ -17,6 +17,8 @@ Data folder: config.json (password, MCU firmware name, one entry per command and
 folders that Help > Get Log pulls (device paths under the folder), the command log
 storage/emulated/0/torvanor/log/commands.log with lines "YYYY-MM-DD HH:MM:SS.mmm <command>",
 mcu_image.bin (last MCU image) and bluetooth.bin (last Bluetooth file).
+While it runs, it names its pid, serial (the IMEI) and data folder in the file $CV200LG_ADB
+(default /tmp/cv200lg-adb.json), where the adb stand-in (stubs/adb.exe) finds the device.
 A fresh store starts from the factory file (lines starting AT+GT, as "Save to Local" writes).
 """
 import argparse
@@ -295,8 +297,11 @@ def main():
         sys.exit("%s exists and is not a link" % link)
     os.symlink(os.ttyname(slave), link)
     signal.signal(signal.SIGTERM, lambda *a: sys.exit(0))
+    state = os.environ.get("CV200LG_ADB", "/tmp/cv200lg-adb.json")
     try:
         device = Device(master, args.data, args.factory, args.drop_bt_byte)
+        with open(state, "w") as f:
+            json.dump({"pid": os.getpid(), "serial": IMEI, "data": os.path.abspath(args.data)}, f)
         print(link, flush=True)
         while True:
             ready = select.select([master], [], [], IDLE if device.mode != "at" else None)[0]
@@ -309,6 +314,12 @@ def main():
     finally:
         if os.path.islink(link) and os.readlink(link) == os.ttyname(slave):
             os.remove(link)
+        try:
+            with open(state) as f:
+                if json.load(f)["pid"] == os.getpid():
+                    os.remove(state)
+        except (OSError, ValueError, KeyError):
+            pass
 
 
 if __name__ == "__main__":
