@@ -225,8 +225,8 @@ namespace SoltaTix
 		/// <returns></returns>
 		protected override bool ProcessCmdKey(ref Message msg, Keys keyData)
 		{
-			// Ctrl+L and Ctrl+Q each open a single window; the FormClosed handlers reset the field
-			// so the key can open it again. Returning true consumes the key.
+			// Ctrl+L, Ctrl+Q and Ctrl+D each open a single window; the FormClosed handlers reset the
+			// field so the key can open it again. Returning true consumes the key.
 			if ( keyData == ( Keys.Control | Keys.L ) )
 			{
 				if ( rawcomview_form == null )
@@ -245,6 +245,17 @@ namespace SoltaTix
 						parseexception_form.Show();
 						parseexception_form.FormClosed += new FormClosedEventHandler( parseexception_form_FormClosed );
 					}
+				return true;
+			}
+			else if ( keyData == ( Keys.Control | Keys.D ) )
+			{
+				if ( debugger == null )
+				{
+					debugger = new Debugger( sp.IsOpen );
+					debugger.uartcommandevent += new Debugger.UartCommandEvent( debugger_uartcommandevent );
+					debugger.FormClosed += new FormClosedEventHandler( debugger_FormClosed );
+					debugger.Show();
+				}
 				return true;
 			}
 			else
