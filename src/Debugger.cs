@@ -505,7 +505,7 @@ namespace SoltaTix
             // Each call replaces the tracked process, so only the filtered logcat started last
             // stays tracked.
             this.shell_cmd("logcat -v time *:V");
-            this.shell_cmd(String.Format("logcat -v time *:{0} | grep {1}", "V", "CV100LG 1003"));
+            this.shell_cmd(String.Format("logcat -v time *:{0} | grep {1}", "V", "CV100LG_1003"));
         }
 
         private void process_OutputDataReceived(object sender, DataReceivedEventArgs e)
