@@ -1,0 +1,175 @@
+using System;
+using System.Collections.Generic;
+using System.Diagnostics;
+using System.IO;
+using System.Linq;
+using System.Runtime.InteropServices;
+using System.Windows.Forms;
+using ICSharpCode.SharpZipLib.Zip;
+using SoltaTix;
+using Xunit;
+
+namespace SoltaTix.Tests
+{
+    /// <summary>The adb jobs against the adb and device stand-ins on /dev/ttyUSB60.</summary>
+    public class AdbTests
+    {
+        static string data;
+
+        [DllImport("__Internal")]
+        static extern int mono_runtime_set_main_args(int argc, string[] argv);
+
+        /// <summary>
+        /// Connects to the device stand-in (started once, with an adb state file of its own port)
+        /// and closes the program's MessageBox.Show boxes, keeping their texts.
+        /// </summary>
+        static MainForm Connect()
+        {
+            if (data == null)
+            {
+                // Upgrade and GetLogForm run the tools from Application.StartupPath, the folder of
+                // argv[0]: the test host's, unless the program's is put there.
+                mono_runtime_set_main_args(1, new[] { typeof(MainForm).Assembly.Location });
+                Environment.SetEnvironmentVariable("CV200LG_ADB", Path.Combine(Path.GetTempPath(), "cv200lg-adb-60.json"));
+                data = Harness.Device(60);
+                Harness.Connect("/dev/ttyUSB60");
+            }
+            Harness.Messages.Clear();
+            Harness.OnDialog = f =>
+            {
+                if (f.GetType().Name != "MessageBoxForm")
+                    return false;
+                Harness.Messages.Add(Harness.Get<string>(f, "msgbox_text"));
+                f.BeginInvoke((MethodInvoker)f.Close);
+                return true;
+            };
+            return Harness.Start();
+        }
+
+        static string Log()
+        {
+            return File.ReadAllText(Path.Combine(data, "storage/emulated/0/torvanor/log/commands.log"));
+        }
+
+        [Fact]
+        public void UpgradeInstallsTheApkAndRejectsAnotherPackage()
+        {
+            Harness.Run(() =>
+            {
+                MainForm main = Connect();
+                Harness.Click(main, "Upgrade");
+                Upgrade page = (Upgrade)Harness.Get<Dictionary<string, Tracker_UC.UC>>(main, "Cmd_List")["Upgrade"];
+                Label result = Harness.Get<Label>(page, "LB_RESULT_UPGRADE");
+                foreach (string package in new[] { "org.example.other", "com.torvanor.dashcam.device" })
+                {
+                    // A manifest naming the package is enough for aapt to make an APK.
+                    string dir = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N"));
+                    Directory.CreateDirectory(dir);
+                    File.WriteAllText(Path.Combine(dir, "AndroidManifest.xml"), "<manifest package=\"" + package + "\"/>");
+                    Process.Start("aapt", string.Format("package -M {0}/AndroidManifest.xml -F {0}/{1}.apk", dir, package)).WaitForExit();
+                    Harness.FileName = Path.Combine(dir, package + ".apk");
+                    Harness.Get<Button>(page, "BTN_SELECT_APP").PerformClick();
+                    Harness.Get<Button>(page, "BTN_START_APP").PerformClick();
+                    Assert.True(Harness.WaitFor(() => result.Text != "", 20000));
+                    Assert.Equal(package == "org.example.other" ? "Invalid APK" : "Success", result.Text);
+                    // The job ends by deleting its copy of the APK.
+                    Assert.True(Harness.WaitFor(() => !File.Exists(Path.GetTempPath() + package + ".apk")));
+                }
+                Assert.True(File.Exists(Path.Combine(data, "data/app/com.torvanor.dashcam.device.apk")));
+                Assert.False(File.Exists(Path.Combine(data, "data/app/org.example.other.apk")));
+                Assert.Equal(2, Log().Split('\n').Count(l => l.Contains(" AT+ADB=1,")));
+                Assert.Equal(2, Log().Split('\n').Count(l => l.Contains(" AT+ADB=0,")));
+            });
+        }
+
+        [Fact]
+        public void GetLogExportsAllAndRealtimeLogsOrSaysItFailed()
+        {
+            Harness.Run(() =>
+            {
+                Connect();
+                string[] folders = { "storage/emulated/0/torvanor/crash", "data/anr", "data/system/dropbox", "cache/recovery", "data/tombstones" };
+                foreach (string folder in folders)
+                    File.WriteAllText(Path.Combine(data, folder, "t.txt"), folder);
+                GetLogForm form = new GetLogForm();
+                form.Show();
+                Func<string, string> export = button =>
+                {
+                    Harness.Messages.Clear();
+                    Harness.Get<Button>(form, button).PerformClick();
+                    // The form is idle again once the message box is closed.
+                    Assert.True(Harness.WaitFor(() => Harness.Messages.Count > 0 && Harness.Get<Button>(form, button).Enabled, 20000));
+                    return Harness.Messages[0];
+                };
+
+                Assert.StartsWith("Succeed to export all log", export("BTN_EXPORT"));
+                string path = Harness.Get<Label>(form, "LB_PATH").Text;
+                Assert.Matches(@"all_\d{14}\.zip$", path);
+                using (ZipFile zip = new ZipFile(path))
+                {
+                    string[] names = zip.Cast<ZipEntry>().Select(e => e.Name).ToArray();
+                    Assert.Contains("log/commands.log", names);
+                    Assert.Equal(new[] { "anr", "crash", "dropbox", "log", "recovery", "tombstones" }, names.Select(n => n.Split('/')[0]).Distinct().OrderBy(n => n));
+                }
+                File.Delete(path);
+
+                Assert.StartsWith("Succeed to export realtime log", export("BTN_REALTIME"));
+                path = Harness.Get<Label>(form, "LB_PATH").Text;
+                Assert.Matches(@"realtime_\d{14}\.zip$", path);
+                using (ZipFile zip = new ZipFile(path))
+                    Assert.Contains("I/uart", new StreamReader(zip.GetInputStream(zip[0])).ReadToEnd());
+                File.Delete(path);
+
+                string state = Environment.GetEnvironmentVariable("CV200LG_ADB");
+                Environment.SetEnvironmentVariable("CV200LG_ADB", state + ".none");
+                Assert.Equal("Failed to export all log", export("BTN_EXPORT"));
+                Assert.Equal("Failed to export realtime log", export("BTN_REALTIME"));
+                Environment.SetEnvironmentVariable("CV200LG_ADB", state);
+                form.Close();
+            });
+        }
+
+        [Fact]
+        public void DebuggerShowsFiltersSavesAndClearsTheLogAndSendsTheModules()
+        {
+            Harness.Run(() =>
+            {
+                MainForm main = Connect();
+                Harness.Call(main, "ProcessCmdKey", new Message(), Keys.Control | Keys.D);
+                Debugger debugger = main.debugger;
+                RichTextBox view = Harness.Get<RichTextBox>(debugger, "RTB_LOG");
+                TextBox filter = Harness.Get<TextBox>(debugger, "TB_FILTER");
+                Assert.True(Harness.WaitFor(() => Log().Contains(" AT+LOGCAT=1\n")));
+
+                filter.Text = "";
+                Harness.Call(debugger, "TB_FILTER_KeyDown", filter, new KeyEventArgs(Keys.Return));
+                Assert.True(Harness.WaitFor(() => view.Text.Contains("AT+LOGCAT=1")));
+                Assert.Contains("I/uart", view.Text);
+                Assert.Contains("AT+QFVER", view.Text);
+                Harness.Get<Button>(debugger, "BTN_CLEAR").PerformClick();
+                Assert.Equal("", view.Text);
+                filter.Text = "LOGCAT";
+                Harness.Call(debugger, "TB_FILTER_KeyDown", filter, new KeyEventArgs(Keys.Return));
+                Assert.True(Harness.WaitFor(() => view.Text.Contains("AT+LOGCAT=1")));
+                Assert.DoesNotContain("AT+QFVER", view.Text);
+
+                Harness.Get<CheckBox>(debugger, "CHECK_DEVICE").Checked = true;
+                Harness.Get<CheckBox>(debugger, "CHECK_MCU").Checked = true;
+                Harness.Get<Button>(debugger, "BTN_CONFIRM").PerformClick();
+                Assert.True(Harness.WaitFor(() => Log().Contains(" AT+UARTLOG=2,06,09\n")));
+
+                Harness.FileName = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N") + ".txt");
+                Harness.Get<Button>(debugger, "BTN_SAVE").PerformClick();
+                Assert.Equal(view.Text, File.ReadAllText(Harness.FileName));
+                Assert.Contains("Successfully saved", Harness.Messages);
+
+                Harness.Get<Button>(debugger, "BTN_REFRESH").PerformClick();
+                Assert.True(Harness.WaitFor(() => view.Text.Contains("860200041234563\tdevice")));
+
+                debugger.Close();
+                Assert.True(Harness.WaitFor(() => Log().Contains(" AT+LOGCAT=0\n")));
+                Assert.Null(main.debugger);
+            });
+        }
+    }
+}
