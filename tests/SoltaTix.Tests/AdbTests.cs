@@ -20,8 +20,7 @@ namespace SoltaTix.Tests
         static extern int mono_runtime_set_main_args(int argc, string[] argv);
 
         /// <summary>
-        /// Connects to the device stand-in (started once, with an adb state file of its own port)
-        /// and closes the program's MessageBox.Show boxes, keeping their texts.
+        /// Connects to the device stand-in (started once, with an adb state file of its own port).
         /// </summary>
         static MainForm Connect()
         {
@@ -35,14 +34,6 @@ namespace SoltaTix.Tests
                 Harness.Connect("/dev/ttyUSB60");
             }
             Harness.Messages.Clear();
-            Harness.OnDialog = f =>
-            {
-                if (f.GetType().Name != "MessageBoxForm")
-                    return false;
-                Harness.Messages.Add(Harness.Get<string>(f, "msgbox_text"));
-                f.BeginInvoke((MethodInvoker)f.Close);
-                return true;
-            };
             return Harness.Start();
         }
 
@@ -58,7 +49,7 @@ namespace SoltaTix.Tests
             {
                 MainForm main = Connect();
                 Harness.Click(main, "Upgrade");
-                Upgrade page = (Upgrade)Harness.Get<Dictionary<string, Tracker_UC.UC>>(main, "Cmd_List")["Upgrade"];
+                Upgrade page = (Upgrade)Harness.Pages(main)["Upgrade"];
                 Label result = Harness.Get<Label>(page, "LB_RESULT_UPGRADE");
                 foreach (string package in new[] { "org.example.other", "com.torvanor.dashcam.device" })
                 {
@@ -143,9 +134,9 @@ namespace SoltaTix.Tests
 
                 filter.Text = "";
                 Harness.Call(debugger, "TB_FILTER_KeyDown", filter, new KeyEventArgs(Keys.Return));
-                Assert.True(Harness.WaitFor(() => view.Text.Contains("AT+LOGCAT=1")));
+                // The whole log, once the tail of the opening logcat has come in too.
+                Assert.True(Harness.WaitFor(() => view.Text.Contains("AT+LOGCAT=1") && view.Text.Contains("AT+QFVER")));
                 Assert.Contains("I/uart", view.Text);
-                Assert.Contains("AT+QFVER", view.Text);
                 Harness.Get<Button>(debugger, "BTN_CLEAR").PerformClick();
                 Assert.Equal("", view.Text);
                 filter.Text = "LOGCAT";

@@ -16,7 +16,7 @@ namespace SoltaTix.Tests
 {
     /// <summary>
     /// Runs every test body on one UI thread with a message loop, as the program runs, and closes
-    /// the modal dialogs that end each job, keeping their texts.
+    /// the modal dialogs and message boxes that end each job, keeping their texts.
     /// </summary>
     static class Harness
     {
@@ -34,6 +34,9 @@ namespace SoltaTix.Tests
         {
             if (marshal != null)
                 return;
+            // Mono's file dialogs open in the folder the last one used, which a user's or an
+            // earlier run's may have removed: they start in the temporary folder instead.
+            typeof(Form).Assembly.GetType("System.Windows.Forms.MWFConfig").GetMethod("SetValue").Invoke(null, new object[] { "FileDialog", "LastFolder", Path.GetTempPath() });
             ManualResetEvent ready = new ManualResetEvent(false);
             Thread ui = new Thread(() =>
             {
@@ -63,6 +66,12 @@ namespace SoltaTix.Tests
                 {
                     Messages.Add(((NewMessageBox)f).LB_MSG_NEWMESSAGEBOX.Text);
                     f.Close();
+                }
+                else if (f.GetType().Name == "MessageBoxForm")
+                {
+                    // The program's MessageBox.Show boxes.
+                    Messages.Add(Get<string>(f, "msgbox_text"));
+                    f.BeginInvoke((MethodInvoker)f.Close);
                 }
                 else if (f.GetType().Name == "DialogForm" && Get<object>(f, "owner") is FileDialog)
                 {
@@ -109,15 +118,15 @@ namespace SoltaTix.Tests
             {
                 OnDialog = f => { Get<Button>(f, "BTN_GOTODEFAULT_COMWIZARD").PerformClick(); return true; };
                 main.Show();
-                Assert.True(WaitFor(() => Get<Dictionary<string, Tracker_UC.UC>>(main, "Cmd_List").Count > 0));
+                Assert.True(WaitFor(() => Pages(main).Count > 0));
                 OnDialog = null;
             }
             return main;
         }
 
         /// <summary>
-        /// Starts a device stand-in on /dev/ttyUSB&lt;port&gt; with a fresh data folder (ended with
-        /// the test run) and returns that folder.
+        /// Starts a device stand-in on /dev/ttyUSB&lt;port&gt; with a fresh data folder (it ends with
+        /// the test run, its parent) and returns that folder.
         /// </summary>
         public static string Device(int port, params string[] options)
         {
@@ -128,7 +137,6 @@ namespace SoltaTix.Tests
             psi.UseShellExecute = false;
             psi.RedirectStandardOutput = true;
             Process device = Process.Start(psi);
-            AppDomain.CurrentDomain.ProcessExit += (s, e) => { if (!device.HasExited) device.Kill(); };
             device.StandardOutput.ReadLine();
             return data;
         }
@@ -161,6 +169,12 @@ namespace SoltaTix.Tests
             OnDialog = null;
             Assert.True(done, "the COM wizard did not connect");
             return main;
+        }
+
+        /// <summary>The main window's pages by their command names.</summary>
+        public static Dictionary<string, Tracker_UC.UC> Pages(MainForm main)
+        {
+            return Get<Dictionary<string, Tracker_UC.UC>>(main, "Cmd_List");
         }
 
         /// <summary>Clicks the navigation link of a page.</summary>
