@@ -19,7 +19,7 @@ namespace SoltaTix.Tests
             Harness.Run(() =>
             {
                 MainForm main = Harness.Start();
-                NumericUpDown interval = Harness.Get<NumericUpDown>(Harness.Get<Dictionary<string, UC>>(main, "Cmd_List")["GTPRS"], "NUD_INTERVAL");
+                NumericUpDown interval = Harness.Get<NumericUpDown>(Harness.Pages(main)["GTPRS"], "NUD_INTERVAL");
                 string file = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName() + ".CV200");
                 interval.Value = 150;
                 Harness.Messages.Clear();
@@ -42,7 +42,7 @@ namespace SoltaTix.Tests
             Harness.Run(() =>
             {
                 MainForm main = Harness.Start();
-                Dictionary<string, UC> pages = Harness.Get<Dictionary<string, UC>>(main, "Cmd_List");
+                Dictionary<string, UC> pages = Harness.Pages(main);
                 CheckedListBox commands = Harness.Get<CheckedListBox>(pages["GTFVR"], "CHECKLB_COMMAND_GTFVR");
                 foreach (string cmd in new[] { "FVR", "CFG", "PRS" })
                     commands.SetItemChecked(commands.Items.IndexOf(cmd), true);

@@ -191,7 +191,7 @@ namespace SoltaTix.Tests
 
         internal static Dictionary<string, UC> Pages()
         {
-            return Harness.Get<Dictionary<string, UC>>(Harness.Start(), "Cmd_List");
+            return Harness.Pages(Harness.Start());
         }
 
         /// <summary>Shows the page by its navigation link.</summary>

@@ -12,11 +12,6 @@ namespace SoltaTix.Tests
     /// <summary>The main window's device jobs, against the device stand-in.</summary>
     public class SerialTests
     {
-        static Dictionary<string, UC> Pages(MainForm main)
-        {
-            return Harness.Get<Dictionary<string, UC>>(main, "Cmd_List");
-        }
-
         /// <summary>The commands the device stand-in received.</summary>
         static string Received(string data)
         {
@@ -55,7 +50,7 @@ namespace SoltaTix.Tests
             {
                 string data = Harness.Device(10);
                 MainForm main = Harness.Connect("/dev/ttyUSB10");
-                GTPRS prs = (GTPRS)Pages(main)["GTPRS"];
+                GTPRS prs = (GTPRS)Harness.Pages(main)["GTPRS"];
                 Harness.Click(main, "GTPRS");
                 Harness.Get<NumericUpDown>(prs, "NUD_INTERVAL").Value = 120;
                 Harness.Get<Button>(main, "BTN_SEND_MAINFORM").PerformClick();
@@ -86,7 +81,7 @@ namespace SoltaTix.Tests
                 Assert.True(Harness.WaitFor(() => Harness.Messages.Count > 0, 60000));
                 Assert.Equal(new[] { "Succeed to read All Commands" }, Harness.Messages);
 
-                GTCLT clt = (GTCLT)Pages(main)["GTCLT"];
+                GTCLT clt = (GTCLT)Harness.Pages(main)["GTCLT"];
                 Harness.Get<ComboBox>(clt, "CB_GROUPID_GTCLT").SelectedIndex = 19;
                 Harness.Get<NumericUpDown>(clt, "NUD_DEBOUNCETIME_GTCLT").Value = 7;
                 Harness.Messages.Clear();
@@ -117,7 +112,7 @@ namespace SoltaTix.Tests
 
                 main = Harness.Connect("/dev/ttyUSB12");
                 Harness.Click(main, "GTCFG");
-                Harness.Get<TextBox>(Harness.Get<Dictionary<string, UC>>(main, "Cmd_List")["GTCFG"], "TB_NEWPASSWORD_GTCFG").Text = "secret";
+                Harness.Get<TextBox>(Harness.Pages(main)["GTCFG"], "TB_NEWPASSWORD_GTCFG").Text = "secret";
                 Harness.Get<Button>(main, "BTN_SEND_MAINFORM").PerformClick();
                 Assert.True(Harness.WaitFor(() => Harness.Messages.Contains("Succeed to write GTCFG")));
                 Assert.Equal("secret", Program.password);

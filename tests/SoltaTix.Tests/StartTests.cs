@@ -20,7 +20,7 @@ namespace SoltaTix.Tests
                 Assert.Equal(11, nav.Controls.Count);
                 Assert.Contains("Device Name: CV200LG", Harness.Get<BriDesc>(main, "bridesc").LB_INFO_BRIDESC.Text);
 
-                Dictionary<string, UC> pages = Harness.Get<Dictionary<string, UC>>(main, "Cmd_List");
+                Dictionary<string, UC> pages = Harness.Pages(main);
                 // Each link opens its page with the page's command text in the send box.
                 foreach (string cmd in pages.Keys)
                 {

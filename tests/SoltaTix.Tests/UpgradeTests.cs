@@ -20,7 +20,7 @@ namespace SoltaTix.Tests
         static UC Start(MainForm main, string page, string file, string select, string start)
         {
             Harness.Click(main, page);
-            UC uc = Harness.Get<Dictionary<string, UC>>(main, "Cmd_List")[page];
+            UC uc = Harness.Pages(main)[page];
             Harness.FileName = file;
             Harness.Get<Button>(uc, select).PerformClick();
             Harness.Get<Button>(uc, start).PerformClick();
