@@ -58,9 +58,14 @@ namespace SoltaTix
             base.Command_Context = GetCommandText();
         }
 
+        /// <summary>
+        /// The filled lines; a page of a command outside Program.MultiCmds_Mark holds one command,
+        /// so it takes the first only.
+        /// </summary>
         private string[] Lines()
         {
-            return TB_PARAMETERS_CMDPAGE.Lines.Where(l => l.Trim().Length > 0).ToArray();
+            string[] lines = TB_PARAMETERS_CMDPAGE.Lines.Where(l => l.Trim().Length > 0).ToArray();
+            return Program.MultiCmds_Mark.Contains(cmd) ? lines : lines.Take(1).ToArray();
         }
 
         /// <summary>

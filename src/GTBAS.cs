@@ -91,7 +91,7 @@ namespace SoltaTix
 
             
             
-            // Each SelectedIndex change runs CommandTextChanged. Since commands[i] is still null,
+            // Each SelectedIndex change runs CommandTextChanged. Since commands[i] is still empty,
             // UpdateUI is skipped and the default text for slot i is stored. The ten defaults
             // differ only in their index.
             for(int i=0;i<10;i++)
@@ -120,6 +120,10 @@ namespace SoltaTix
 
         private void CommandTextChanged(object sender, EventArgs e)
         {
+            // Entries are reloaded from Command_Context first, which MainForm.Update_Password may
+            // have rewritten.
+            if (!String.IsNullOrEmpty(Command_Context))
+                Command_Context.Split('|').CopyTo(commands, 0);
             if (sender.Equals(CB_ACCESSTYPE_GTBAS))
             {
 
@@ -196,8 +200,8 @@ namespace SoltaTix
                 // Command_Index follows the chosen slot and is passed to Fill_SendBox together
                 // with the joined text.
                 Command_Index = CB_INDEX_GTBAS.SelectedIndex;
-                // This is null only while the constructor loop is still filling the slots.
-                if (commands[CB_INDEX_GTBAS.SelectedIndex] != null)
+                // This is empty only while the constructor loop is still filling the slots.
+                if (!String.IsNullOrEmpty(commands[CB_INDEX_GTBAS.SelectedIndex]))
                     UpdateUI(CB_INDEX_GTBAS.SelectedIndex);
             }
             else if (sender.Equals(CHECKLB_APPEND_GTBAS))

@@ -210,6 +210,8 @@ namespace SoltaTix
                         CHECKLB_ELECTRICMASK.SetItemChecked(i,false);
                     temp <<= 1;
                 }
+                // Bits without an item raise no ItemCheck, so the text is rebuilt from the masks.
+                Command_Context = GetCommandText();
 
                 return true;
             }

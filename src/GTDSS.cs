@@ -598,6 +598,10 @@ namespace SoltaTix
         /// </summary>
         private void CommandTextChanged(object sender, EventArgs e)
         {
+            // Entries are reloaded from Command_Context first, which MainForm.Update_Password may
+            // have rewritten.
+            if (!String.IsNullOrEmpty(Command_Context))
+                Command_Context.Split('^').CopyTo(commands, 0);
             if (sender.Equals(CB_EVENTID))
             {
 
@@ -662,9 +666,9 @@ namespace SoltaTix
                 NUD_SILENTDUR.ValueChanged += CommandTextChanged;
                 NUD_SPEED.ValueChanged += CommandTextChanged;
                 Command_Index = CB_EVENTID.SelectedIndex;
-                // The slot is null only during the first selections in the constructor. Until then
+                // The slot is empty only during the first selections in the constructor. Until then
                 // the fields keep their current values.
-                if (commands[CB_EVENTID.SelectedIndex] != null)
+                if (!String.IsNullOrEmpty(commands[CB_EVENTID.SelectedIndex]))
                     UpdateUI(CB_EVENTID.SelectedIndex);
             }
             else if (sender.Equals(NUD_SPEED))

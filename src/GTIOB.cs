@@ -68,7 +68,7 @@ namespace SoltaTix
             // Set before the loop so the default commands carry output ID 0, not -1.
             CB_OUTPUTID_GTIOB.SelectedIndex = 0;
 
-            // Every slot is still null here, so UpdateUI is skipped. Each slot gets the default
+            // Every slot is still empty here, so UpdateUI is skipped. Each slot gets the default
             // form values with its own binding ID.
             for (int i = 0; i < 4; i++)
             {
@@ -88,10 +88,14 @@ namespace SoltaTix
         private string command_text = "";
         void CommandTextChanged(object sender, EventArgs e)
         {
+            // Entries are reloaded from Command_Context first, which MainForm.Update_Password may
+            // have rewritten.
+            if (!String.IsNullOrEmpty(Command_Context))
+                Command_Context.Split('|').CopyTo(commands, 0);
             if (sender.Equals(CB_IOBID_GTIOB))
             {
                 Command_Index = CB_IOBID_GTIOB.SelectedIndex;
-                if (commands[CB_IOBID_GTIOB.SelectedIndex] != null)
+                if (!String.IsNullOrEmpty(commands[CB_IOBID_GTIOB.SelectedIndex]))
                     UpdateUI(CB_IOBID_GTIOB.SelectedIndex);
             }
             else if (sender.Equals(CHECKLB_INPUTMASK_GTIOB))

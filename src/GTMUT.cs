@@ -511,6 +511,7 @@ namespace SoltaTix
                     parameter1 = "";
                     this.collapsableGroup2.Visible = false;
                 }
+                Command_Context = GetCommandText();
 
                 return true;
             }

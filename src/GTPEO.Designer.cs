@@ -85,11 +85,15 @@ namespace SoltaTix
 
         private void CommandTextChanged(object sender, System.EventArgs e)
         {
+            // Entries are reloaded from Command_Context first, which MainForm.Update_Password may
+            // have rewritten.
+            if (!string.IsNullOrEmpty(Command_Context))
+                Command_Context.Split('|').CopyTo(commands, 0);
             if (sender.Equals(this.CB_GEOID_GTPEO))
             {
                 Command_Index = CB_GEOID_GTPEO.SelectedIndex;
 
-                if ((commands[CB_GEOID_GTPEO.SelectedIndex] != null))
+                if ((!string.IsNullOrEmpty(commands[CB_GEOID_GTPEO.SelectedIndex])))
                     UpdateUI(CB_GEOID_GTPEO.SelectedIndex);
                
             }

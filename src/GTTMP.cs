@@ -53,10 +53,14 @@ namespace SoltaTix
 
         void CommandTextChanged(object sender, EventArgs e)
         {
+            // Entries are reloaded from Command_Context first, which MainForm.Update_Password may
+            // have rewritten.
+            if (!String.IsNullOrEmpty(Command_Context))
+                Command_Context.Split('|').CopyTo(commands, 0);
             //Read the selected number, and update corresponding command string of array.
             if(sender.Equals(CB_ALARMID_GTTMP)){
                 this.Command_Index = CB_ALARMID_GTTMP.SelectedIndex;
-                if(commands[CB_ALARMID_GTTMP.SelectedIndex]!=null)
+                if(!String.IsNullOrEmpty(commands[CB_ALARMID_GTTMP.SelectedIndex]))
                     this.UpdateUI(CB_ALARMID_GTTMP.SelectedIndex);
             }
             // Skipped while no alarm is selected, which happens while the constructor is still

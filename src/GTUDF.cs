@@ -34,7 +34,7 @@ namespace SoltaTix
             CB_STOCMDACK_GTUDF.SelectedIndex = 0;
 
             // The handlers are subscribed before this loop, so each selection re-enters
-            // CommandTextChanged. There commands[i] is still null, so UpdateUI is skipped. Every
+            // CommandTextChanged. There commands[i] is still empty, so UpdateUI is skipped. Every
             // group is then stored with the defaults: mode 0, ack 0 and empty masks.
             for (int i = 0; i < 32; i++)
             {
@@ -53,6 +53,10 @@ namespace SoltaTix
 
         private void CommandTextChanged(object sender, EventArgs e)
         {
+            // Entries are reloaded from Command_Context first, which MainForm.Update_Password may
+            // have rewritten.
+            if (!String.IsNullOrEmpty(Command_Context))
+                Command_Context.Split('|').CopyTo(commands, 0);
             if (sender.Equals(CHECKLB_INPUTIDMASK_GTUDF))
             {
                 // ItemCheck fires before the list changes, so the new state comes only from
@@ -150,7 +154,7 @@ namespace SoltaTix
             else if (sender.Equals(CB_GROUPID_GTUDF))
             {
                 this.Command_Index = CB_GROUPID_GTUDF.SelectedIndex;
-                if (commands[CB_GROUPID_GTUDF.SelectedIndex] != null)
+                if (!String.IsNullOrEmpty(commands[CB_GROUPID_GTUDF.SelectedIndex]))
                     UpdateUI(CB_GROUPID_GTUDF.SelectedIndex);
             }
 

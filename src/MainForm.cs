@@ -331,6 +331,7 @@ namespace SoltaTix
 		
 		void rawcomview_form_FormClosed( object sender , FormClosedEventArgs e )
 		{
+			rawcomview_form.save_commands();
 			rawcomview_form = null;
 		}
 		
@@ -551,8 +552,7 @@ namespace SoltaTix
 			// is never attached twice.
 			sp.DataReceived += new SerialDataReceivedEventHandler( sp_DataReceived );
 			
-			if ( sp.IsOpen )
-				TSMI_CONNECT_MAINFORM.Text = "Disconnect";
+			TSMI_CONNECT_MAINFORM.Text = sp.IsOpen ? "Disconnect" : "Connect";
 			
 			PL_TEXTSENDREAD_MAINFORM.Visible = true;
 			BTN_READ_MAINFORM.Enabled = false;

@@ -49,7 +49,8 @@ namespace SoltaTixPump
             {
                 Thread.Sleep(20);
 
-                // The UI thread may open or close a form while the list is copied.
+                // The UI thread may open or close a form while the list is copied; a form closed
+                // between Count and CopyTo leaves an empty slot, which is skipped below.
                 Form[] forms;
                 try
                 {
@@ -64,7 +65,7 @@ namespace SoltaTixPump
 
                 ports.Clear();
                 foreach (Form form in forms)
-                    for (Type t = form.GetType(); t != null; t = t.BaseType)
+                    for (Type t = form == null ? null : form.GetType(); t != null; t = t.BaseType)
                         foreach (FieldInfo f in t.GetFields(Fields))
                             if (typeof(SerialPort).IsAssignableFrom(f.FieldType))
                             {

@@ -45,16 +45,25 @@ namespace SoltaTix.Tests
             Harness.Run(() => Assert.False(Open("GTCLT").ParseCmd("+GTCLT:0101,CV200LG,0,FFFF$\r\nOK\r\n")));
         }
 
-        /// <summary>Slip 4: ACK bit 7 has no check box, so this read changes no check box.</summary>
-        [Fact]
-        public void GthrmReadThatLeavesTheCheckBoxesSetsTheCommand()
+        /// <summary>
+        /// Slip 4 and issue 9's 1 and 2: the second read changes no control, yet sets the command.
+        /// GTHRM's ACK bit 7 and GTCAN's expansion mask bits 24-31 have no check box; GTMUT's mode
+        /// 0 read follows a digital sensor choice made while the mode was 0.
+        /// </summary>
+        [Theory]
+        [InlineData("GTHRM", ",,00,00000000,00000000,00000000,00,0000,00000000,,", ",,80,00000000,00000000,00000000,00,0000,00000000,,")]
+        [InlineData("GTCAN", "0,0,0,FFFFFFFF,0,0,00FFFFFF,,0", "0,0,0,FFFFFFFF,0,0,FFFFFFFF,,0")]
+        [InlineData("GTMUT", "0,5,8,1,0,0,0,,", "0,5,8,1,0,0,0,,")]
+        public void ReadThatLeavesTheControlsSetsTheCommand(string cmd, string first, string second)
         {
             Harness.Run(() =>
             {
-                UC page = Open("GTHRM");
-                Assert.True(page.ParseCmd(Reply("GTHRM", At("GTHRM", ",,00,00000000,00000000,00000000,00,0000,00000000,,"))));
-                Assert.True(page.ParseCmd(Reply("GTHRM", At("GTHRM", ",,80,00000000,00000000,00000000,00,0000,00000000,,"))));
-                Assert.Equal(At("GTHRM", ",,80,00000000,00000000,00000000,00,0000,00000000,,"), page.Command_Context);
+                UC page = Open(cmd);
+                Assert.True(page.ParseCmd(Reply(cmd, At(cmd, first))));
+                if (cmd == "GTMUT")
+                    Harness.Get<ComboBox>(page, "CB_DITITAL_GTMUT").SelectedIndex ^= 1;
+                Assert.True(page.ParseCmd(Reply(cmd, At(cmd, second))));
+                Assert.Equal(At(cmd, second), page.Command_Context);
             });
         }
 

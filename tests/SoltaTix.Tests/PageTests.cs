@@ -151,7 +151,14 @@ namespace SoltaTix.Tests
                     Assert.Equal("s3cret", Program.password);
                     Assert.StartsWith("AT+GTCFG=s3cret,s3cret,", SendBox("GTCFG"));
                     Assert.StartsWith("AT+GTBSI=s3cret,", Pages()["GTBSI"].Command_Context);
-                    Assert.All(Pages()["GTBAS"].Command_Context.Split('|'), c => Assert.StartsWith("AT+GTBAS=s3cret,", c));
+                    // A multi-entry page keeps the new password in all its entries when one changes.
+                    foreach (string[] multi in new[] { new[] { "GTBAS", "CB_INDEX_GTBAS" }, new[] { "GTDSS", "CB_EVENTID" }, new[] { "GTPEO", "CB_GEOID_GTPEO" },
+                        new[] { "GTUDF", "CB_GROUPID_GTUDF" }, new[] { "GTTMP", "CB_ALARMID_GTTMP" }, new[] { "GTIOB", "CB_IOBID_GTIOB" } })
+                    {
+                        ComboBox entry = Harness.Get<ComboBox>(Pages()[multi[0]], multi[1]);
+                        entry.SelectedIndex = (entry.SelectedIndex + 1) % entry.Items.Count;
+                        Assert.All(Pages()[multi[0]].Command_Context.Split(Bar(multi[0])), c => Assert.StartsWith("AT+" + multi[0] + "=s3cret,", c));
+                    }
                 }
                 finally
                 {
@@ -176,6 +183,8 @@ namespace SoltaTix.Tests
                 Assert.True(page.check_valid());
                 Assert.True(page.ParseCmd("LocalCommand," + At("GTBSI", "0,web")));
                 Assert.Equal("0,web", page.TB_PARAMETERS_CMDPAGE.Text);
+                page.TB_PARAMETERS_CMDPAGE.Text = "0,web\r\n1,apn";
+                Assert.Equal(At("GTBSI", "0,web"), SendBox("GTBSI"));
                 page.TB_PARAMETERS_CMDPAGE.Text = "0,a|b";
                 Assert.False(page.check_valid());
                 Assert.False(page.ParseCmd("ERROR\r\n"));

@@ -40,6 +40,27 @@ namespace SoltaTix.Tests
                 connect.PerformClick();
                 Assert.True(main.sp.IsOpen);
                 Assert.Equal("Disconnect", connect.Text);
+
+                // A try on a port that does not open (a plain file) closes the port; "Goto
+                // Default" then offers Connect.
+                File.WriteAllText("/dev/ttyUSB99", "");
+                Harness.OnDialog = f =>
+                {
+                    Harness.Get<ComboBox>(f, "CB_COM_COMWIZARD").Text = "/dev/ttyUSB99";
+                    // Outside the harness's timer tick, so that the message box can be closed.
+                    f.BeginInvoke((MethodInvoker)(() =>
+                    {
+                        Harness.Get<Button>(f, "BTN_TRY_COMWIZARD").PerformClick();
+                        Harness.Get<Button>(f, "BTN_GOTODEFAULT_COMWIZARD").PerformClick();
+                    }));
+                    return true;
+                };
+                Harness.Call(main, "TSMI_COMWIZARD_MAINFORM_Click", null, null);
+                Harness.OnDialog = null;
+                File.Delete("/dev/ttyUSB99");
+                Assert.Equal("Failed to operate serial port", Harness.Messages.Last());
+                Assert.False(main.sp.IsOpen);
+                Assert.Equal("Connect", connect.Text);
             });
         }
 
@@ -129,6 +150,7 @@ namespace SoltaTix.Tests
             {
                 Harness.Device(13);
                 MainForm main = Harness.Connect("/dev/ttyUSB13");
+                File.Delete("RawComCommands.txt");
                 Harness.Call(main, "ProcessCmdKey", new Message(), Keys.Control | Keys.L);
                 Harness.Call(main, "ProcessCmdKey", new Message(), Keys.Control | Keys.Q);
                 RawComView raw = main.rawcomview_form;
@@ -145,8 +167,8 @@ namespace SoltaTix.Tests
                 ParseException parse = Harness.Get<ParseException>(main, "parseexception_form");
                 Assert.True(Harness.WaitFor(() => Harness.Get<RichTextBox>(parse, "RTB_LOG_PARSEEXCEPTION").Text.Contains("START")));
 
-                // The sent commands come back in the next view's history.
-                raw.save_commands();
+                // The sent commands come back in the next view's history once this one closes.
+                raw.Close();
                 Assert.Contains("AT+GTPRS=cv200,x,60,1,2,2,2,0,,FFFF$", new RawComView().CB_COMMAND_RAWCOMVIEW.Items.Cast<string>());
             });
         }
