@@ -264,7 +264,8 @@ namespace SoltaTix
             this.CB_WORKINGMODE_GTMUT.Items.AddRange(new object[] {
             "0: Disable UART",
             "1: Use UART to transfer data via AT+GTDAT and other protocol commands",
-            "4: Used for digital fuel sensor"});
+            "4: Used for digital fuel sensor",
+            "17"});
             this.CB_WORKINGMODE_GTMUT.Location = new System.Drawing.Point(177, 38);
             this.CB_WORKINGMODE_GTMUT.Name = "CB_WORKINGMODE_GTMUT";
             this.CB_WORKINGMODE_GTMUT.Size = new System.Drawing.Size(535, 22);
@@ -429,10 +430,12 @@ namespace SoltaTix
                     parameter1 = "";
                     this.collapsableGroup2.Visible = false;
                 }
-                // Combo position 2 stands for device mode 4. Positions 0 and 1 pass through
-                // unchanged.
+                // Combo position 2 stands for device mode 4 and position 3 for mode 17.
+                // Positions 0 and 1 pass through unchanged.
                 if (CB_WORKINGMODE_GTMUT.SelectedIndex == 2)
                     mode_idx = 4;
+                else if (CB_WORKINGMODE_GTMUT.SelectedIndex == 3)
+                    mode_idx = 17;
                 else
                     mode_idx = CB_WORKINGMODE_GTMUT.SelectedIndex;
             }

@@ -23,6 +23,7 @@ namespace SoltaTix.Tests
         [InlineData("GTFSO", null, 0, "127.0.0.1,2121,logs,user1,pass1,3,1,,,,,,0,localhost,1", "localhost,21,,,,0,0,,,,,,0,localhost,0", "NUD_FTPPORT", "2121", "21")]
         [InlineData("GTHRM", null, 0, ",,7F,00001FFF,00000FFF,0000FDFF,FF,007F,0000007F,,", ",,0F,00000001,00000001,00000001,0F,0001,00000001,,", "ack_mask", "127", "15")]
         [InlineData("GTMUT", null, 0, "1,6,8,2,1,1,2,1,", "1,5,8,1,0,0,0,0,", "CB_BAURRATE_GTMUT", "5", "4")]
+        [InlineData("GTMUT", null, 0, "17,6,8,2,1,1,2,,", "1,5,8,1,0,0,0,0,", "CB_WORKINGMODE_GTMUT", "3", "1")]
         [InlineData("GTOSD", null, 0, "1,31,1,-,5,30,2,03-05-01-020000,10-05-01-030000,90,", "0,00,0,+,0,0,0,,,60,", "NUD_HOUROFFSET", "5", "0")]
         [InlineData("GTOSP", null, 0, "2,120,30,,,,,,", "0,100,60,,,,,,", "UND_OVERSPEED_GTOSP", "120", "100")]
         [InlineData("GTPPC", null, 0, "1,1,2,2,1,,,", "0,0,0,1,0,,,", "CB_FONTQUAL", "2", "0")]
