@@ -57,7 +57,9 @@ namespace SoltaTix
             advanceNumericUpDown7.ValueChanged += CommandTextChanged;
             CB_CANMODE.SelectedIndexChanged += CommandTextChanged;
             NUD_CAN100ID.ValueChanged += CommandTextChanged;
-            CHECKLB_CANMASK.SelectedIndexChanged += CommandTextChanged;
+            // ItemCheck fires before the item changes and also for the space key, so the text is
+            // rebuilt once the check has landed.
+            CHECKLB_CANMASK.ItemCheck += (s, e) => BeginInvoke(new EventHandler(CommandTextChanged), s, e);
             CB_CMD1E.SelectedIndexChanged += CommandTextChanged;
             NUD_DURATION_VDO.ValueChanged += CommandTextChanged;
             CB_PUSHMODE.SelectedIndexChanged += CommandTextChanged;

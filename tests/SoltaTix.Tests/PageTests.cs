@@ -86,6 +86,10 @@ namespace SoltaTix.Tests
                 Assert.Equal(At("GTRTO", "22,1,,,,7,,"), page.Command_Context);
                 Assert.Equal(page.Command_Context, SendBox("GTRTO"));
                 Assert.False(page.ParseCmd("+GTRTO:0101,CV200LG,22,FFFF$\r\nOK\r\n"));
+                // A CAN item checked without a selection change, as the space key does.
+                sub.SelectedIndex = sub.FindString("2F:");
+                Harness.Get<CheckedListBox>(page, "CHECKLB_CANMASK").SetItemChecked(3, true);
+                Assert.True(Harness.WaitFor(() => page.Command_Context == At("GTRTO", "2F,,,,,8,,"), 2000));
             });
         }
 
