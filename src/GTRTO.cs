@@ -484,6 +484,10 @@ namespace SoltaTix
                     tmp = (int)(NUD_PREEVENT.Value + NUD_POSTEVENT.Value);
                     if (tmp <= 1 || tmp > 60) return false;
                 }
+                else if (CB_VDOTYPE.SelectedIndex == 2)
+                {
+                    if (TB_VDOTIME.Text.Length != 14) return false;
+                }
                 return true;
             }
             else if (CB_SUBCOMMAND_GTRTO.Text.StartsWith("3A"))
@@ -499,6 +503,12 @@ namespace SoltaTix
                     if (TB_SOD_STARTTIME.Text.Length != 14) return false;
                     if (TB_SOD_ENDTIME.Text.Length != 14) return false;
                 }
+                return true;
+            }
+            else if (CB_SUBCOMMAND_GTRTO.Text.StartsWith("3B"))
+            {
+                // Query type 0 sends no picture time.
+                if (CB_QUERYTYPE.SelectedIndex != 0 && TB_PICTURETIME.Text.Length != 14) return false;
                 return true;
             }
             else if (CB_SUBCOMMAND_GTRTO.Text.StartsWith("3C"))
