@@ -401,7 +401,9 @@ namespace SoltaTix
             this.CB_GSMREPORT_GTCFG.FormattingEnabled = true;
             this.CB_GSMREPORT_GTCFG.Items.AddRange(new object[] {
             "0: Do not allow the cell information report",
-            "1: Allow the cell information report after failing to get GNSS position"});
+            "1: Allow the cell information report after failing to get GNSS position",
+            "2",
+            "3"});
             this.CB_GSMREPORT_GTCFG.Location = new System.Drawing.Point(124, 292);
             this.CB_GSMREPORT_GTCFG.Name = "CB_GSMREPORT_GTCFG";
             this.CB_GSMREPORT_GTCFG.Size = new System.Drawing.Size(547, 22);
