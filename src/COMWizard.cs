@@ -251,11 +251,13 @@ namespace SoltaTix
         private string recv_string;
         private bool do_next;
         private int timer_counter;
+        private DateTime step_time;
 
         public COMWizard()
         {
             this.InitializeComponent();
             resend_timer = new System.Timers.Timer();
+            resend_timer.SynchronizingObject = this;
             resend_timer.Elapsed += new System.Timers.ElapsedEventHandler(resend_timer_Elapsed);
             pgb_timer = new System.Timers.Timer();
             pgb_timer.Interval = 1000;
@@ -268,15 +270,18 @@ namespace SoltaTix
         private void Add_ComItem()
         {
             string[] inputports = SerialPort.GetPortNames();
+            string selected = CB_COM_COMWIZARD.Text;
             CB_COM_COMWIZARD.Items.Clear();
             CB_COM_COMWIZARD.Items.AddRange(inputports);
-            if (inputports.Length > 0)
+            if (CB_COM_COMWIZARD.Items.Contains(selected))
+                CB_COM_COMWIZARD.SelectedItem = selected;
+            else if (inputports.Length > 0)
                 CB_COM_COMWIZARD.SelectedIndex = 0;
         }
 
         /// <summary>
-        /// Called from timer and serial threads. BeginInvoke queues the row without waiting for the
-        /// UI.
+        /// Called on the UI thread; from another thread BeginInvoke queues the row without waiting
+        /// for the UI.
         /// </summary>
         private void Add_ItemInfo(string item, string result)
         {
@@ -317,6 +322,8 @@ namespace SoltaTix
             // Removing a freshly created delegate works because delegates compare equal on target
             // and method.
             Program.mainform.sp.DataReceived -= new SerialDataReceivedEventHandler(sp_DataReceived);
+            resend_timer.Stop();
+            pgb_timer.Stop();
         }
 
         /// <summary>
@@ -338,12 +345,15 @@ namespace SoltaTix
         }
 
         /// <summary>
-        /// Runs on a thread-pool thread each time resend_timer elapses, which means the current
-        /// step got no complete reply within its interval. Outside wake-up, a timeout records
-        /// "Fail" for that step and moves on, so one silent query does not abort the sequence.
+        /// Runs on the UI thread, as the reply handling does (resend_timer's SynchronizingObject),
+        /// each time resend_timer elapses, which means the current step got no complete reply
+        /// within its interval. Outside wake-up, a timeout records "Fail" for that step (BLEMAC
+        /// after its fifth) and moves on, so one silent query does not abort the sequence.
         /// </summary>
         private void resend_timer_Elapsed(object sender, System.Timers.ElapsedEventArgs e)
         {
+            if (e.SignalTime <= step_time)
+                return;
             switch (conn_state)
             {
                 case CONN_STATE.STATE_WAKEUP:
@@ -438,9 +448,9 @@ namespace SoltaTix
                     conn_state = CONN_STATE.STATE_ERR;
                     break;
             }
-            // Wake-up keeps its timer running for repeated sends. Every other state, including the
-            // error set above, goes straight to Send_Oper for the next step.
-            if (conn_state != CONN_STATE.STATE_WAKEUP)
+            // Wake-up and BLEMAC keep their timer running for repeated sends. Every other state,
+            // including the error set above, goes straight to Send_Oper for the next step.
+            if (conn_state != CONN_STATE.STATE_WAKEUP && conn_state != CONN_STATE.STATE_BLEMAC)
             {
                 do_next = true;
                 Send_Oper();
@@ -457,8 +467,9 @@ namespace SoltaTix
             if (!do_next)
                 return;
             // Stopped before switching so a tick cannot fire against the old step while the new
-            // one is being set up.
+            // one is being set up; a tick already queued is older than step_time.
             resend_timer.Stop();
+            step_time = DateTime.Now;
             do_next = false;
             switch (conn_state)
             {
@@ -536,7 +547,7 @@ namespace SoltaTix
         }
 
         /// <summary>
-        /// Reached from a timer thread or the UI thread. On failure label3 stays visible with the
+        /// Reached from the UI thread. On failure label3 stays visible with the
         /// last message, and "Goto Default" is offered.
         /// </summary>
         private void Set_Result(bool ret)

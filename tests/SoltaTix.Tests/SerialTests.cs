@@ -1,7 +1,9 @@
 using System;
 using System.Collections.Generic;
+using System.Diagnostics;
 using System.IO;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using SoltaTix;
 using Tracker_UC;
@@ -23,7 +25,7 @@ namespace SoltaTix.Tests
         {
             Harness.Run(() =>
             {
-                Harness.Device(7);
+                string data = Harness.Device(7);
                 MainForm main = Harness.Connect("/dev/ttyUSB7");
                 Assert.True(main.sp.IsOpen);
                 Assert.Equal("CV200LG_MCU_R01A01", Program.mcu_version);
@@ -40,6 +42,44 @@ namespace SoltaTix.Tests
                 connect.PerformClick();
                 Assert.True(main.sp.IsOpen);
                 Assert.Equal("Disconnect", connect.Text);
+
+                // A BLEMAC query left unanswered is sent five times, then fails and the wizard
+                // goes on to the password check.
+                COMWizard wizard = new COMWizard();
+                Assert.NotEqual(IntPtr.Zero, wizard.Handle);
+                typeof(COMWizard).GetField("conn_state", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(wizard, CONN_STATE.STATE_BLEMAC);
+                typeof(COMWizard).GetField("do_next", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(wizard, true);
+                Func<int> blemacs = () => Received(data).Split('\n').Count(l => l.EndsWith("AT+QFCT=0219"));
+                int before = blemacs();
+                Harness.Call(wizard, "Send_Oper");
+                // Its 15 seconds shortened.
+                Harness.Get<System.Timers.Timer>(wizard, "resend_timer").Interval = 100;
+                ListView info = Harness.Get<ListView>(wizard, "LV_INFO_COMWIZARD");
+                Harness.WaitFor(() => info.Items.Count > 0, 3000);
+                Harness.Call(wizard, "COMWizard_FormClosing", null, null);
+                Assert.Equal(new[] { "BLEMAC Fail" }, info.Items.Cast<ListViewItem>().Select(i => i.SubItems[0].Text + " " + i.SubItems[1].Text));
+                Assert.True(Harness.WaitFor(() => Received(data).Contains("AT+GTBSI?")));
+                Assert.Equal(before + 5, blemacs());
+
+                // Cancel while the wizard wakes the device stops its sends and its timers.
+                Harness.OnDialog = f =>
+                {
+                    wizard = (COMWizard)f;
+                    Harness.Get<ComboBox>(f, "CB_COM_COMWIZARD").Text = "/dev/ttyUSB7";
+                    f.BeginInvoke((MethodInvoker)(() =>
+                    {
+                        Harness.Get<Button>(f, "BTN_TRY_COMWIZARD").PerformClick();
+                        Harness.Get<Button>(f, "BTN_CANCEL_COMWIZARD").PerformClick();
+                    }));
+                    return true;
+                };
+                Harness.Call(main, "TSMI_COMWIZARD_MAINFORM_Click", null, null);
+                Harness.OnDialog = null;
+                Harness.WaitFor(() => false, 500);
+                string received = Received(data);
+                Harness.WaitFor(() => false, 1000);
+                Assert.Equal(received, Received(data));
+                Assert.False(Harness.Get<System.Timers.Timer>(wizard, "resend_timer").Enabled || Harness.Get<System.Timers.Timer>(wizard, "pgb_timer").Enabled);
 
                 // A try on a port that does not open (a plain file) closes the port; "Goto
                 // Default" then offers Connect.
