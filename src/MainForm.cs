@@ -1371,12 +1371,6 @@ namespace SoltaTix
 					
 					// Characters 3 to 7 of "AT+GTBSI=..." give the key "GTBSI".
 					string cmd = context.Substring( 3 , 5 );
-					if ( cmd.Equals( "GTFVR" ) )
-					{
-						// GTFVR lines go to the "GTFVR1" entry, the same key the read path parses
-						// with.
-						cmd += "1";
-					}
 
 					// ParseCmd receives the line with a "LocalCommand," prefix in front of the
 					// saved text.
@@ -1821,9 +1815,9 @@ namespace SoltaTix
 									Executing_Command.str_receive = Executing_Command.str_receive.Substring( Executing_Command.str_receive.IndexOf( temp_cmd ) );
 
 								// GTFVR replies are parsed by the control registered under
-								// "GTFVR1", the same key the file loader maps GTFVR lines to.
+								// "GTFVR", the same key the file loader takes from GTFVR lines.
 								if ( Executing_Command.Command[ Executing_Command.exec_index ].Equals( "GTFVR" ) )
-									flag = Cmd_List[ "GTFVR1" ].ParseCmd( Executing_Command.str_receive );
+									flag = Cmd_List[ "GTFVR" ].ParseCmd( Executing_Command.str_receive );
 								else
 									flag = Cmd_List[ Executing_Command.Command[ Executing_Command.exec_index ] ].ParseCmd( Executing_Command.str_receive );
 								

@@ -33,6 +33,12 @@ namespace SoltaTix.Tests
                 Harness.Get<ToolStripButton>(main, "TSMI_LOAD_MAINFORM").PerformClick();
                 Assert.Equal(new[] { "Finished to load all commands " }, Harness.Messages);
                 Assert.Equal(150, interval.Value);
+
+                // A GTFVR line goes to the GTFVR page, which takes no loaded line.
+                File.AppendAllText(file, Harness.Pages(main)["GTFVR"].Command_Context + "\r\n");
+                Harness.Messages.Clear();
+                Harness.Get<ToolStripButton>(main, "TSMI_LOAD_MAINFORM").PerformClick();
+                Assert.Equal(new[] { "Failed to load command GTFVR", "Finished to load all commands " }, Harness.Messages);
             });
         }
 
