@@ -1578,7 +1578,7 @@ namespace SoltaTix
 			
 			// The last two characters are taken as the "\r\n" terminator and dropped, and NULs are
 			// removed; "OK\r\n" becomes "OK" before timestamps are added.
-			string str = spRecv.Remove( spRecv.Length - 2 ).Replace( "\0" , "" );
+			string str = spRecv.Remove( Math.Max( spRecv.Length - 2 , 0 ) ).Replace( "\0" , "" );
 			if ( string.IsNullOrEmpty( str ) )
 				return;
 

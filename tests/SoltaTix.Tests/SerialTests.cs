@@ -183,6 +183,24 @@ namespace SoltaTix.Tests
             });
         }
 
+        /// <summary>
+        /// Starts on /dev/ttyUSB&lt;port&gt; a device that answers the first line with a lone line
+        /// feed and, half a second later, "LF OK".
+        /// </summary>
+        static string LoneLineFeedDevice(int port)
+        {
+            ProcessStartInfo psi = new ProcessStartInfo("python3", "-");
+            psi.UseShellExecute = false;
+            psi.RedirectStandardInput = psi.RedirectStandardOutput = true;
+            Process device = Process.Start(psi);
+            device.StandardInput.Write(string.Join("\n", "import os, time, tty", "m, s = os.openpty()", "tty.setraw(s)",
+                "link = '/dev/ttyUSB" + port + "'", "if os.path.lexists(link): os.remove(link)", "os.symlink(os.ttyname(s), link)",
+                "print(link, flush=True)", "os.read(m, 100)", "os.write(m, b'\\n')", "time.sleep(0.5)", "os.write(m, b'LF OK\\r\\n')",
+                "time.sleep(5)", "os.remove(link)", ""));
+            device.StandardInput.Close();
+            return device.StandardOutput.ReadLine();
+        }
+
         [Fact]
         public void RawComViewShowsTheTrafficAndParseExceptionShowsABadReply()
         {
@@ -206,6 +224,14 @@ namespace SoltaTix.Tests
                 Assert.Equal(new[] { "Failed to read GTPRS " }, Harness.Messages);
                 ParseException parse = Harness.Get<ParseException>(main, "parseexception_form");
                 Assert.True(Harness.WaitFor(() => Harness.Get<RichTextBox>(parse, "RTB_LOG_PARSEEXCEPTION").Text.Contains("START")));
+
+                // A lone line feed from the device is kept until the rest of its reply comes.
+                main.sp.Close();
+                main.sp.PortName = LoneLineFeedDevice(21);
+                main.sp.Open();
+                raw.CB_COMMAND_RAWCOMVIEW.Text = "AT";
+                raw.BTN_SEND_RAWCOMVIEW.PerformClick();
+                Assert.True(Harness.WaitFor(() => raw.RTB_LOG_RAWCOMVIEW.Text.Contains("] LF OK")));
 
                 // The sent commands come back in the next view's history once this one closes.
                 raw.Close();
