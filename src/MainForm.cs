@@ -107,12 +107,14 @@ namespace SoltaTix
 		private string Current_CMD;
 		
 		private System.Timers.Timer cmdresend_timer;
+		private DateTime cmdresend_time;
 		
 		/// <summary>
 		/// Send/Receive buffer
 		/// </summary>
 		private string spRecv = "";
 		private string spLog = "";
+		private readonly object spLog_lock = new object();
 		private System.Timers.Timer logsave_timer;
 		
 		/// <summary>
@@ -174,6 +176,7 @@ namespace SoltaTix
 			SC_OPERATIONLOG_MAINFORM.Panel2Collapsed = true;
 			
 			cmdresend_timer = new System.Timers.Timer();
+			cmdresend_timer.SynchronizingObject = this;
 			logsave_timer = new System.Timers.Timer();
 			// The buffered serial log is flushed to disk every 60 s while auto-save is on.
 			logsave_timer.Interval = 60000;
@@ -1599,7 +1602,8 @@ namespace SoltaTix
 				rawcomview_form.Add_Log( str2 );
 			
 			if ( Program.auto_sp_enable )
-				spLog += str2;
+				lock ( spLog_lock )
+					spLog += str2;
 			
 			if ( Executing_Command != null )
 			{
@@ -1723,6 +1727,7 @@ namespace SoltaTix
 						// The receive buffer is cleared before the timer starts, so text left from
 						// the previous step cannot satisfy this one.
 						Executing_Command.str_receive = string.Empty;
+						cmdresend_time = DateTime.Now;
 						cmdresend_timer.Start();
 					}
 				}
@@ -1891,11 +1896,15 @@ namespace SoltaTix
 		}
 
 		/// <summary>
-		/// System.Timers.Timer fires on a thread-pool thread and repeats until stopped.
-		/// Operate_CmdSend marshals back to the UI thread at the end.
+		/// System.Timers.Timer repeats until stopped. Its SynchronizingObject runs this on the UI
+		/// thread, where the replies are handled; a tick queued before the command finished or
+		/// the timer restarted for a new step is dropped.
 		/// </summary>
 		private void cmdresend_timer_Elapsed( object sender , ElapsedEventArgs e )
 		{
+			if ( Executing_Command == null || e.SignalTime <= cmdresend_time )
+				return;
+			
 			switch ( Executing_Command.Step )
 			{
 				case CommandStep.Wakeup:
@@ -1959,13 +1968,16 @@ namespace SoltaTix
 			}
 			
 			// Text is appended to one file per day, Log\UartLog\yyyy-MM-dd.txt, and the buffer is
-			// emptied after writing.
+			// emptied after writing, with no serial text added in between.
 			string filename = Environment.CurrentDirectory + "\\Log\\UartLog\\" + DateTime.Now.ToString( "yyyy-MM-dd" ) + ".txt";
 			StreamWriter sw = new StreamWriter(new FileStream(filename, FileMode.Append, FileAccess.Write) );
-			sw.Write( spLog );
-			sw.Close();
-			
-			spLog = string.Empty;
+			lock ( spLog_lock )
+			{
+				sw.Write( spLog );
+				sw.Close();
+				
+				spLog = string.Empty;
+			}
 		}
 		
 		private void logsave_timer_Elapsed( object sender , ElapsedEventArgs e )
