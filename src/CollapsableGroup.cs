@@ -166,11 +166,13 @@ namespace SoltaTix
             {
                 // The shadow text is drawn one pixel right and down before the caption, so the
                 // caption lands on top.
-                graph.DrawString(Caption, this.Font, new SolidBrush(CaptionShadowColor), 19, 5); 
+                using (SolidBrush brShadow = new SolidBrush(CaptionShadowColor))
+                    graph.DrawString(Caption, this.Font, brShadow, 19, 5); 
             }
 
             //.....Draw Caption
-            graph.DrawString(Caption, this.Font, new SolidBrush(CaptionColor), 18, 4); 
+            using (SolidBrush brCaption = new SolidBrush(CaptionColor))
+                graph.DrawString(Caption, this.Font, brCaption, 18, 4); 
 
             // Defines some new pen graphics and the Control Structure
             using (Pen pnWhite = new Pen(Color.White, 3)) 
