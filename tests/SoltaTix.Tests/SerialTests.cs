@@ -1,7 +1,9 @@
 using System;
 using System.Collections.Generic;
+using System.Diagnostics;
 using System.IO;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using SoltaTix;
 using Tracker_UC;
@@ -23,7 +25,7 @@ namespace SoltaTix.Tests
         {
             Harness.Run(() =>
             {
-                Harness.Device(7);
+                string data = Harness.Device(7);
                 MainForm main = Harness.Connect("/dev/ttyUSB7");
                 Assert.True(main.sp.IsOpen);
                 Assert.Equal("CV200LG_MCU_R01A01", Program.mcu_version);
@@ -40,6 +42,44 @@ namespace SoltaTix.Tests
                 connect.PerformClick();
                 Assert.True(main.sp.IsOpen);
                 Assert.Equal("Disconnect", connect.Text);
+
+                // A BLEMAC query left unanswered is sent five times, then fails and the wizard
+                // goes on to the password check.
+                COMWizard wizard = new COMWizard();
+                Assert.NotEqual(IntPtr.Zero, wizard.Handle);
+                typeof(COMWizard).GetField("conn_state", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(wizard, CONN_STATE.STATE_BLEMAC);
+                typeof(COMWizard).GetField("do_next", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(wizard, true);
+                Func<int> blemacs = () => Received(data).Split('\n').Count(l => l.EndsWith("AT+QFCT=0219"));
+                int before = blemacs();
+                Harness.Call(wizard, "Send_Oper");
+                // Its 15 seconds shortened.
+                Harness.Get<System.Timers.Timer>(wizard, "resend_timer").Interval = 100;
+                ListView info = Harness.Get<ListView>(wizard, "LV_INFO_COMWIZARD");
+                Harness.WaitFor(() => info.Items.Count > 0, 3000);
+                Harness.Call(wizard, "COMWizard_FormClosing", null, null);
+                Assert.Equal(new[] { "BLEMAC Fail" }, info.Items.Cast<ListViewItem>().Select(i => i.SubItems[0].Text + " " + i.SubItems[1].Text));
+                Assert.True(Harness.WaitFor(() => Received(data).Contains("AT+GTBSI?")));
+                Assert.Equal(before + 5, blemacs());
+
+                // Cancel while the wizard wakes the device stops its sends and its timers.
+                Harness.OnDialog = f =>
+                {
+                    wizard = (COMWizard)f;
+                    Harness.Get<ComboBox>(f, "CB_COM_COMWIZARD").Text = "/dev/ttyUSB7";
+                    f.BeginInvoke((MethodInvoker)(() =>
+                    {
+                        Harness.Get<Button>(f, "BTN_TRY_COMWIZARD").PerformClick();
+                        Harness.Get<Button>(f, "BTN_CANCEL_COMWIZARD").PerformClick();
+                    }));
+                    return true;
+                };
+                Harness.Call(main, "TSMI_COMWIZARD_MAINFORM_Click", null, null);
+                Harness.OnDialog = null;
+                Harness.WaitFor(() => false, 500);
+                string received = Received(data);
+                Harness.WaitFor(() => false, 1000);
+                Assert.Equal(received, Received(data));
+                Assert.False(Harness.Get<System.Timers.Timer>(wizard, "resend_timer").Enabled || Harness.Get<System.Timers.Timer>(wizard, "pgb_timer").Enabled);
 
                 // A try on a port that does not open (a plain file) closes the port; "Goto
                 // Default" then offers Connect.
@@ -143,6 +183,24 @@ namespace SoltaTix.Tests
             });
         }
 
+        /// <summary>
+        /// Starts on /dev/ttyUSB&lt;port&gt; a device that answers the first line with a lone line
+        /// feed and, half a second later, "LF OK".
+        /// </summary>
+        static string LoneLineFeedDevice(int port)
+        {
+            ProcessStartInfo psi = new ProcessStartInfo("python3", "-");
+            psi.UseShellExecute = false;
+            psi.RedirectStandardInput = psi.RedirectStandardOutput = true;
+            Process device = Process.Start(psi);
+            device.StandardInput.Write(string.Join("\n", "import os, time, tty", "m, s = os.openpty()", "tty.setraw(s)",
+                "link = '/dev/ttyUSB" + port + "'", "if os.path.lexists(link): os.remove(link)", "os.symlink(os.ttyname(s), link)",
+                "print(link, flush=True)", "os.read(m, 100)", "os.write(m, b'\\n')", "time.sleep(0.5)", "os.write(m, b'LF OK\\r\\n')",
+                "time.sleep(5)", "os.remove(link)", ""));
+            device.StandardInput.Close();
+            return device.StandardOutput.ReadLine();
+        }
+
         [Fact]
         public void RawComViewShowsTheTrafficAndParseExceptionShowsABadReply()
         {
@@ -166,6 +224,14 @@ namespace SoltaTix.Tests
                 Assert.Equal(new[] { "Failed to read GTPRS " }, Harness.Messages);
                 ParseException parse = Harness.Get<ParseException>(main, "parseexception_form");
                 Assert.True(Harness.WaitFor(() => Harness.Get<RichTextBox>(parse, "RTB_LOG_PARSEEXCEPTION").Text.Contains("START")));
+
+                // A lone line feed from the device is kept until the rest of its reply comes.
+                main.sp.Close();
+                main.sp.PortName = LoneLineFeedDevice(21);
+                main.sp.Open();
+                raw.CB_COMMAND_RAWCOMVIEW.Text = "AT";
+                raw.BTN_SEND_RAWCOMVIEW.PerformClick();
+                Assert.True(Harness.WaitFor(() => raw.RTB_LOG_RAWCOMVIEW.Text.Contains("] LF OK")));
 
                 // The sent commands come back in the next view's history once this one closes.
                 raw.Close();
