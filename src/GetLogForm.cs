@@ -105,6 +105,8 @@ namespace SoltaTix {
 				// is kept.
 				Directory.Delete(exportPath, true);
 			} else {
+				// A failed export leaves nothing behind for the next one to pull into.
+				Directory.Delete(exportPath, true);
 				MessageBox.Show("Failed to export all log");
 			}
 
@@ -177,6 +179,9 @@ namespace SoltaTix {
 				process.StartInfo.RedirectStandardError = true;
 				process.StartInfo.CreateNoWindow = true;
 				process.Start();
+				// Both pipes are drained, or a pull that writes much would block on a full pipe.
+				process.BeginOutputReadLine();
+				process.BeginErrorReadLine();
 
 				process.WaitForExit();
 				succeed = process.ExitCode == 0;
@@ -207,7 +212,9 @@ namespace SoltaTix {
 
 				process.OutputDataReceived += (sender, e) => {
 					if (!string.IsNullOrEmpty(e.Data)) {
-						sb.AppendLine(e.Data);
+						lock (sb) {
+							sb.AppendLine(e.Data);
+						}
 						Console.WriteLine(e.Data);
 					}
 				};
@@ -215,24 +222,27 @@ namespace SoltaTix {
 				process.BeginOutputReadLine();
 
 				// logcat never ends by itself, so the capture is a fixed five-second window while
-				// the OutputDataReceived handler appends lines on another thread.
+				// the OutputDataReceived handler appends lines on another thread, under a lock.
 				Thread.Sleep(5000);
+				string text;
+				lock (sb) {
+					text = sb.ToString();
+				}
 				// If no line arrived within the window, no file is written and the call reports
 				// failure, so funRealTime neither zips nor deletes anything.
-				if (sb.Length > 0) {
+				if (text.Length > 0) {
 					using (StreamWriter w = new StreamWriter(outputPath)) {
-						w.WriteLine(sb.ToString());
+						w.WriteLine(text);
 						w.Flush();
 					}
 				} else {
 					succeed = false;
 				}
 
-				// Every process named adb is killed, which ends the logcat stream so that
-				// WaitForExit below can return.
-				Process[] processes = Process.GetProcessesByName("adb");
-				foreach (var item in processes) {
-					item.Kill();
+				// The logcat process is killed, which ends its stream so that WaitForExit below can
+				// return.
+				if (!process.HasExited) {
+					process.Kill();
 				}
 
 				process.WaitForExit();

@@ -82,6 +82,9 @@ namespace SoltaTix.Tests
                 string[] folders = { "storage/emulated/0/torvanor/crash", "data/anr", "data/system/dropbox", "cache/recovery", "data/tombstones" };
                 foreach (string folder in folders)
                     File.WriteAllText(Path.Combine(data, folder, "t.txt"), folder);
+                // Enough files for a pull to write more than a pipe holds.
+                for (int i = 0; i < 700; i++)
+                    File.WriteAllText(Path.Combine(data, "data/anr", i.ToString().PadLeft(100, 'a')), "");
                 GetLogForm form = new GetLogForm();
                 form.Show();
                 Func<string, string> export = button =>
