@@ -17,7 +17,8 @@ namespace SoltaTix
                     using (ZipOutputStream zipStream = new ZipOutputStream(File.Create(zipPath)))
                     {
                         zipStream.SetLevel(9);
-                        CompressDirectory(folderPath, zipStream, "");
+                        // Without a trailing separator, as CompressDirectory's entry names expect.
+                        CompressDirectory(folderPath.TrimEnd(Path.DirectorySeparatorChar, Path.AltDirectorySeparatorChar), zipStream, "");
                         // Finish writes the archive's central directory. Without it the zip cannot
                         // be read.
                         zipStream.Finish();

@@ -105,6 +105,10 @@ namespace SoltaTix.Tests
                     Assert.Contains("log/commands.log", names);
                     Assert.Equal(new[] { "anr", "crash", "dropbox", "log", "recovery", "tombstones" }, names.Select(n => n.Split('/')[0]).Distinct().OrderBy(n => n));
                 }
+                // A folder named with a trailing separator gives the same entry names.
+                Assert.True(ZipHelper.CompressFolder(Path.Combine(data, "storage/emulated/0/torvanor/log") + Path.DirectorySeparatorChar, path));
+                using (ZipFile zip = new ZipFile(path))
+                    Assert.Equal("commands.log", zip[0].Name);
                 File.Delete(path);
 
                 Assert.StartsWith("Succeed to export realtime log", export("BTN_REALTIME"));
