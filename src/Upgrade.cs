@@ -102,7 +102,7 @@ namespace SoltaTix
                 }
                 device_name = System.Text.Encoding.Default.GetString(file_buf, 6, (p - 6));
 
-                if(!device_name.Contains("_"))
+                if(!device_name.Contains("_R") || device_name.Length < device_name.IndexOf("_R") + 4)
                 {
                     NewMessageBox MessageBox = new NewMessageBox("The firmware selected contains some errors", Program.device_name + " MessageBox", false);
                     MessageBox.ShowDialog();
@@ -573,8 +573,8 @@ namespace SoltaTix
         }
         /// <summary>
         /// "Success" shows green, and any text containing "Fail", "doesn't match", "Error" or
-        /// "Invalid" shows red; both re-enable all buttons. Any other text shows blue and counts as
-        /// in progress, so all buttons are disabled.
+        /// "Invalid" shows red; both re-enable the buttons, a Start button only once its file is
+        /// chosen. Any other text shows blue and counts as in progress, so all buttons are disabled.
         /// </summary>
         private void Update_Lb(String str)
         {
@@ -586,9 +586,9 @@ namespace SoltaTix
             else
             {
                 LB_RESULT_UPGRADE.Text = str;
-                BTN_START_MCU.Enabled = true;
+                BTN_START_MCU.Enabled = file_buf != null;
                 BTN_SELECT_MCU.Enabled = true;
-                BTN_START_APP.Enabled = true;
+                BTN_START_APP.Enabled = apk_path != string.Empty;
                 BTN_SELECT_APP.Enabled = true;
                 if (str.Equals("Success"))
                     LB_RESULT_UPGRADE.ForeColor = System.Drawing.Color.Green;

@@ -68,6 +68,8 @@ namespace SoltaTix.Tests
                 }
                 Assert.True(File.Exists(Path.Combine(data, "data/app/com.torvanor.dashcam.device.apk")));
                 Assert.False(File.Exists(Path.Combine(data, "data/app/org.example.other.apk")));
+                // The MCU's Start stays off until a firmware file is chosen.
+                Assert.Equal(Harness.Get<byte[]>(page, "file_buf") != null, Harness.Get<Button>(page, "BTN_START_MCU").Enabled);
                 Assert.Equal(2, Log().Split('\n').Count(l => l.Contains(" AT+ADB=1,")));
                 Assert.Equal(2, Log().Split('\n').Count(l => l.Contains(" AT+ADB=0,")));
             });

@@ -56,6 +56,8 @@ namespace SoltaTix.Tests
                 ProgressBar bar = Harness.Get<ProgressBar>(page, "PGB_UPGRADE");
                 Assert.Equal(bar.Maximum, bar.Value);
                 Assert.Equal(Program.baudrate, main.sp.BaudRate);
+                // The app's Start stays off until an APK is chosen.
+                Assert.Equal(Harness.Get<string>(page, "apk_path") != "", Harness.Get<Button>(page, "BTN_START_APP").Enabled);
 
                 // The main window's own Read reads the versions again through its receive handler.
                 Harness.Click(main, "GTBSI");
