@@ -616,6 +616,15 @@ namespace SoltaTix
                 if(this.is_uart_connected)
                     this.uartcommandevent("AT+LOGCAT=0");
             }
+            // The running adb process ends with the window, so it writes no more into its log view.
+            if (this.process != null)
+            {
+                this.process.OutputDataReceived -= new DataReceivedEventHandler(this.process_OutputDataReceived);
+                this.process.ErrorDataReceived -= new DataReceivedEventHandler(this.process_ErrorDataReceived);
+                if (!this.process.HasExited)
+                    this.process.Kill();
+                this.process.Close();
+            }
         }
     }
 }

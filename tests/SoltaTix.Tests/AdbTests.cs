@@ -166,9 +166,16 @@ namespace SoltaTix.Tests
                 Harness.Get<Button>(debugger, "BTN_REFRESH").PerformClick();
                 Assert.True(Harness.WaitFor(() => view.Text.Contains("860200041234563\tdevice")));
 
+                // A logcat that streams on, as a real one does, ends with the window.
+                Environment.SetEnvironmentVariable("CV200LG_LOGCAT_FOLLOW", "1");
+                filter.Text = "";
+                Harness.Call(debugger, "TB_FILTER_KeyDown", filter, new KeyEventArgs(Keys.Return));
+                Environment.SetEnvironmentVariable("CV200LG_LOGCAT_FOLLOW", null);
+                int logcat = Harness.Get<Process>(debugger, "process").Id;
                 debugger.Close();
                 Assert.True(Harness.WaitFor(() => Log().Contains(" AT+LOGCAT=0\n")));
                 Assert.Null(main.debugger);
+                Assert.True(Harness.WaitFor(() => Process.GetProcesses().All(p => p.Id != logcat)));
             });
         }
     }
