@@ -68,6 +68,8 @@ namespace SoltaTix.Tests
                 }
                 Assert.True(File.Exists(Path.Combine(data, "data/app/com.torvanor.dashcam.device.apk")));
                 Assert.False(File.Exists(Path.Combine(data, "data/app/org.example.other.apk")));
+                // The MCU's Start stays off until a firmware file is chosen.
+                Assert.Equal(Harness.Get<byte[]>(page, "file_buf") != null, Harness.Get<Button>(page, "BTN_START_MCU").Enabled);
                 Assert.Equal(2, Log().Split('\n').Count(l => l.Contains(" AT+ADB=1,")));
                 Assert.Equal(2, Log().Split('\n').Count(l => l.Contains(" AT+ADB=0,")));
             });
@@ -82,6 +84,9 @@ namespace SoltaTix.Tests
                 string[] folders = { "storage/emulated/0/torvanor/crash", "data/anr", "data/system/dropbox", "cache/recovery", "data/tombstones" };
                 foreach (string folder in folders)
                     File.WriteAllText(Path.Combine(data, folder, "t.txt"), folder);
+                // Enough files for a pull to write more than a pipe holds.
+                for (int i = 0; i < 700; i++)
+                    File.WriteAllText(Path.Combine(data, "data/anr", i.ToString().PadLeft(100, 'a')), "");
                 GetLogForm form = new GetLogForm();
                 form.Show();
                 Func<string, string> export = button =>
@@ -102,6 +107,10 @@ namespace SoltaTix.Tests
                     Assert.Contains("log/commands.log", names);
                     Assert.Equal(new[] { "anr", "crash", "dropbox", "log", "recovery", "tombstones" }, names.Select(n => n.Split('/')[0]).Distinct().OrderBy(n => n));
                 }
+                // A folder named with a trailing separator gives the same entry names.
+                Assert.True(ZipHelper.CompressFolder(Path.Combine(data, "storage/emulated/0/torvanor/log") + Path.DirectorySeparatorChar, path));
+                using (ZipFile zip = new ZipFile(path))
+                    Assert.Equal("commands.log", zip[0].Name);
                 File.Delete(path);
 
                 Assert.StartsWith("Succeed to export realtime log", export("BTN_REALTIME"));
@@ -157,9 +166,16 @@ namespace SoltaTix.Tests
                 Harness.Get<Button>(debugger, "BTN_REFRESH").PerformClick();
                 Assert.True(Harness.WaitFor(() => view.Text.Contains("860200041234563\tdevice")));
 
+                // A logcat that streams on, as a real one does, ends with the window.
+                Environment.SetEnvironmentVariable("CV200LG_LOGCAT_FOLLOW", "1");
+                filter.Text = "";
+                Harness.Call(debugger, "TB_FILTER_KeyDown", filter, new KeyEventArgs(Keys.Return));
+                Environment.SetEnvironmentVariable("CV200LG_LOGCAT_FOLLOW", null);
+                int logcat = Harness.Get<Process>(debugger, "process").Id;
                 debugger.Close();
                 Assert.True(Harness.WaitFor(() => Log().Contains(" AT+LOGCAT=0\n")));
                 Assert.Null(main.debugger);
+                Assert.True(Harness.WaitFor(() => Process.GetProcesses().All(p => p.Id != logcat)));
             });
         }
     }
