@@ -434,6 +434,8 @@ namespace SoltaTix
                             Add_ItemInfo("BLEMAC", "Fail");
                             safe_counter("Failed, check the COM connection");
                         }
+                        else
+                            return; // a resend keeps the step and its timer, and its count
                     }
                     break;
                 case CONN_STATE.STATE_BSI:
@@ -448,9 +450,9 @@ namespace SoltaTix
                     conn_state = CONN_STATE.STATE_ERR;
                     break;
             }
-            // Wake-up and BLEMAC keep their timer running for repeated sends. Every other state,
-            // including the error set above, goes straight to Send_Oper for the next step.
-            if (conn_state != CONN_STATE.STATE_WAKEUP && conn_state != CONN_STATE.STATE_BLEMAC)
+            // Wake-up keeps its timer running for repeated sends. Every other state, including the
+            // error set above, goes straight to Send_Oper for the next step.
+            if (conn_state != CONN_STATE.STATE_WAKEUP)
             {
                 do_next = true;
                 Send_Oper();
