@@ -75,10 +75,12 @@ namespace SoltaTix.Tests
                 }
                 else if (f.GetType().Name == "DialogForm" && Get<object>(f, "owner") is FileDialog)
                 {
-                    // Mono's file dialog: type the name and press its Open/Save button.
+                    // Mono's file dialog: type the name and press its Open/Save button, again on
+                    // the next tick while it stays open (a press is sometimes lost).
                     FileDialog dialog = Get<FileDialog>(f, "owner");
                     Get<ComboBox>(dialog, "fileNameComboBox").Text = FileName;
                     Get<Button>(dialog, "openSaveButton").PerformClick();
+                    seen.Remove(f);
                 }
                 else if (!f.Modal || OnDialog == null || !OnDialog(f))
                     seen.Remove(f);
