@@ -61,20 +61,29 @@ namespace SoltaTix.Tests
                 Assert.True(Harness.WaitFor(() => Received(data).Contains("AT+GTBSI?")));
                 Assert.Equal(before + 5, blemacs());
 
-                // Cancel while the wizard wakes the device stops its sends and its timers.
-                Harness.OnDialog = f =>
+                // The COM wizard on a port: "Try to Connect", then the button.
+                Func<string, string, COMWizard> tryThen = (port, button) =>
                 {
-                    wizard = (COMWizard)f;
-                    Harness.Get<ComboBox>(f, "CB_COM_COMWIZARD").Text = "/dev/ttyUSB7";
-                    f.BeginInvoke((MethodInvoker)(() =>
+                    COMWizard shown = null;
+                    Harness.OnDialog = f =>
                     {
-                        Harness.Get<Button>(f, "BTN_TRY_COMWIZARD").PerformClick();
-                        Harness.Get<Button>(f, "BTN_CANCEL_COMWIZARD").PerformClick();
-                    }));
-                    return true;
+                        shown = (COMWizard)f;
+                        Harness.Get<ComboBox>(f, "CB_COM_COMWIZARD").Text = port;
+                        // Outside the harness's timer tick, so that a message box can be closed.
+                        f.BeginInvoke((MethodInvoker)(() =>
+                        {
+                            Harness.Get<Button>(f, "BTN_TRY_COMWIZARD").PerformClick();
+                            Harness.Get<Button>(f, button).PerformClick();
+                        }));
+                        return true;
+                    };
+                    Harness.Call(main, "TSMI_COMWIZARD_MAINFORM_Click", null, null);
+                    Harness.OnDialog = null;
+                    return shown;
                 };
-                Harness.Call(main, "TSMI_COMWIZARD_MAINFORM_Click", null, null);
-                Harness.OnDialog = null;
+
+                // Cancel while the wizard wakes the device stops its sends and its timers.
+                wizard = tryThen("/dev/ttyUSB7", "BTN_CANCEL_COMWIZARD");
                 Harness.WaitFor(() => false, 500);
                 string received = Received(data);
                 Harness.WaitFor(() => false, 1000);
@@ -84,19 +93,7 @@ namespace SoltaTix.Tests
                 // A try on a port that does not open (a plain file) closes the port; "Goto
                 // Default" then offers Connect.
                 File.WriteAllText("/dev/ttyUSB99", "");
-                Harness.OnDialog = f =>
-                {
-                    Harness.Get<ComboBox>(f, "CB_COM_COMWIZARD").Text = "/dev/ttyUSB99";
-                    // Outside the harness's timer tick, so that the message box can be closed.
-                    f.BeginInvoke((MethodInvoker)(() =>
-                    {
-                        Harness.Get<Button>(f, "BTN_TRY_COMWIZARD").PerformClick();
-                        Harness.Get<Button>(f, "BTN_GOTODEFAULT_COMWIZARD").PerformClick();
-                    }));
-                    return true;
-                };
-                Harness.Call(main, "TSMI_COMWIZARD_MAINFORM_Click", null, null);
-                Harness.OnDialog = null;
+                tryThen("/dev/ttyUSB99", "BTN_GOTODEFAULT_COMWIZARD");
                 File.Delete("/dev/ttyUSB99");
                 Assert.Equal("Failed to operate serial port", Harness.Messages.Last());
                 Assert.False(main.sp.IsOpen);
