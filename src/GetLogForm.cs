@@ -100,15 +100,13 @@ namespace SoltaTix {
 				} else {
 					MessageBox.Show("Failed to zip");
 				}
-
-				// The staging folder is removed whether or not zipping succeeded, so only the zip
-				// is kept.
-				Directory.Delete(exportPath, true);
 			} else {
-				// A failed export leaves nothing behind for the next one to pull into.
-				Directory.Delete(exportPath, true);
 				MessageBox.Show("Failed to export all log");
 			}
+
+			// The staging folder is removed on every path, so only the zip is kept and a failed
+			// export leaves nothing behind for the next one to pull into.
+			Directory.Delete(exportPath, true);
 
 			// This runs on every path, so the form returns to idle after a failure too.
 			this.setVisible(PB_PICTURE, false);
