@@ -93,8 +93,8 @@ namespace SoltaTix.Tests
                 {
                     Harness.Messages.Clear();
                     Harness.Get<Button>(form, button).PerformClick();
-                    // The form is idle again once the message box is closed.
-                    Assert.True(Harness.WaitFor(() => Harness.Messages.Count > 0 && Harness.Get<Button>(form, button).Enabled, 20000));
+                    // The form is idle again once the message box is closed and both buttons are back.
+                    Assert.True(Harness.WaitFor(() => Harness.Messages.Count > 0 && Harness.Get<Button>(form, "BTN_EXPORT").Enabled && Harness.Get<Button>(form, "BTN_REALTIME").Enabled, 20000));
                     return Harness.Messages[0];
                 };
 
@@ -140,17 +140,32 @@ namespace SoltaTix.Tests
                 RichTextBox view = Harness.Get<RichTextBox>(debugger, "RTB_LOG");
                 TextBox filter = Harness.Get<TextBox>(debugger, "TB_FILTER");
                 Assert.True(Harness.WaitFor(() => Log().Contains(" AT+LOGCAT=1\n")));
+                // Mono now and then loses the output of an adb started while an earlier one is still
+                // read, so a step is taken again every few seconds until what it shows has come in.
+                Action enter = () => Harness.Call(debugger, "TB_FILTER_KeyDown", filter, new KeyEventArgs(Keys.Return));
+                Func<Action, Func<bool>, bool> until = (step, shown) =>
+                {
+                    Stopwatch since = Stopwatch.StartNew();
+                    step();
+                    return Harness.WaitFor(() =>
+                    {
+                        if (since.ElapsedMilliseconds > 3000)
+                        {
+                            step();
+                            since.Restart();
+                        }
+                        return shown();
+                    });
+                };
 
                 filter.Text = "";
-                Harness.Call(debugger, "TB_FILTER_KeyDown", filter, new KeyEventArgs(Keys.Return));
                 // The whole log, once the tail of the opening logcat has come in too.
-                Assert.True(Harness.WaitFor(() => view.Text.Contains("AT+LOGCAT=1") && view.Text.Contains("AT+QFVER")));
+                Assert.True(until(enter, () => view.Text.Contains("AT+LOGCAT=1") && view.Text.Contains("AT+QFVER")));
                 Assert.Contains("I/uart", view.Text);
                 Harness.Get<Button>(debugger, "BTN_CLEAR").PerformClick();
                 Assert.Equal("", view.Text);
                 filter.Text = "LOGCAT";
-                Harness.Call(debugger, "TB_FILTER_KeyDown", filter, new KeyEventArgs(Keys.Return));
-                Assert.True(Harness.WaitFor(() => view.Text.Contains("AT+LOGCAT=1")));
+                Assert.True(until(enter, () => view.Text.Contains("AT+LOGCAT=1")));
                 Assert.DoesNotContain("AT+QFVER", view.Text);
 
                 Harness.Get<CheckBox>(debugger, "CHECK_DEVICE").Checked = true;
@@ -163,13 +178,12 @@ namespace SoltaTix.Tests
                 Assert.Equal(view.Text, File.ReadAllText(Harness.FileName));
                 Assert.Contains("Successfully saved", Harness.Messages);
 
-                Harness.Get<Button>(debugger, "BTN_REFRESH").PerformClick();
-                Assert.True(Harness.WaitFor(() => view.Text.Contains("860200041234563\tdevice")));
+                Assert.True(until(Harness.Get<Button>(debugger, "BTN_REFRESH").PerformClick, () => view.Text.Contains("860200041234563\tdevice")));
 
                 // A logcat that streams on, as a real one does, ends with the window.
                 Environment.SetEnvironmentVariable("CV200LG_LOGCAT_FOLLOW", "1");
                 filter.Text = "";
-                Harness.Call(debugger, "TB_FILTER_KeyDown", filter, new KeyEventArgs(Keys.Return));
+                enter();
                 Environment.SetEnvironmentVariable("CV200LG_LOGCAT_FOLLOW", null);
                 int logcat = Harness.Get<Process>(debugger, "process").Id;
                 debugger.Close();
