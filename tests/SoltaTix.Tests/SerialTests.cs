@@ -109,6 +109,9 @@ namespace SoltaTix.Tests
                 string data = Harness.Device(10);
                 MainForm main = Harness.Connect("/dev/ttyUSB10");
                 GTPRS prs = (GTPRS)Harness.Pages(main)["GTPRS"];
+                // The operation log outlives the connection and may hold an earlier test's steps.
+                ListView log = Harness.Get<ListView>(main, "LV_OPERATIONLOG_MAINFORM");
+                log.Items.Clear();
                 Harness.Click(main, "GTPRS");
                 Harness.Get<NumericUpDown>(prs, "NUD_INTERVAL").Value = 120;
                 Harness.Get<Button>(main, "BTN_SEND_MAINFORM").PerformClick();
@@ -121,7 +124,6 @@ namespace SoltaTix.Tests
                 Assert.Equal(120, Harness.Get<NumericUpDown>(prs, "NUD_INTERVAL").Value);
 
                 // Each step is in the operation log, which "Delete All" empties.
-                ListView log = Harness.Get<ListView>(main, "LV_OPERATIONLOG_MAINFORM");
                 Assert.Equal(new[] { "Write GTPRS Success", "Read GTPRS Success" }, log.Items.Cast<ListViewItem>().Select(i => i.SubItems[1].Text + " " + i.SubItems[3].Text));
                 log.ContextMenuStrip.Items[0].PerformClick();
                 Assert.Empty(log.Items);
