@@ -163,7 +163,12 @@ namespace SoltaTix.Tests
                     tried = true;
                 }
                 if (!Get<Button>(f, "BTN_OK_COMWIZARD").Visible)
+                {
+                    // A try that failed ends the wizard by "Goto Default", so the run fails, not hangs.
+                    if (Get<Button>(f, "BTN_TRY_COMWIZARD").Enabled && Get<Button>(f, "BTN_GOTODEFAULT_COMWIZARD").Visible)
+                        Get<Button>(f, "BTN_GOTODEFAULT_COMWIZARD").PerformClick();
                     return false;
+                }
                 Get<Button>(f, "BTN_OK_COMWIZARD").PerformClick();
                 return done = true;
             };

@@ -62,7 +62,9 @@ namespace SoltaTix.Tests
                 // The main window's own Read reads the versions again through its receive handler.
                 Harness.Click(main, "GTBSI");
                 Harness.Call(main, "BTN_READ_MAINFORM_Click", null, null);
-                Assert.True(Harness.WaitFor(() => Program.mcu_version == "CV200LG_MCU_R01A02"));
+                // Until the read has ended, its resends would go to the next test's port.
+                Assert.True(Harness.WaitFor(() => Harness.Messages.Contains("Succeed to read GTBSI")));
+                Assert.Equal("CV200LG_MCU_R01A02", Program.mcu_version);
             });
         }
 
