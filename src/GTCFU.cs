@@ -284,7 +284,7 @@ namespace SoltaTix
             this.InitializeComponent();
             // Handlers are attached before the default selections below, so those defaults go
             // through the same command rebuild.
-            base.Command_Context_Changed += new EventHandler(this.GTBSI_Command_Context_Changed);
+            base.Command_Context_Changed += new EventHandler(this.GTCFU_Command_Context_Changed);
             NUD_RETRYTIMES_GTCFU.ValueChanged+=new EventHandler(Command_TextChanged);
             NUD_TIMEOUT_GTCFU.ValueChanged+=new EventHandler(Command_TextChanged);
             TB_SERVERPASSWORD_GTCFU.TextChanged += new EventHandler(Command_TextChanged);
@@ -300,7 +300,7 @@ namespace SoltaTix
             this.Command_Context = this.GetCommandText();
         }
         
-        private void GTBSI_Command_Context_Changed(object sender, EventArgs e)
+        private void GTCFU_Command_Context_Changed(object sender, EventArgs e)
         {
             Program.mainform.Fill_SendBox("GTCFU", this.Command_Context, this.Command_Index);
         }

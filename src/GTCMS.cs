@@ -507,7 +507,7 @@ namespace SoltaTix
 
             // Each new Command_Context is pushed to the main window's send box through this
             // handler.
-            Command_Context_Changed += new EventHandler(GTSSR_Command_Context_Changed);
+            Command_Context_Changed += new EventHandler(GTCMS_Command_Context_Changed);
 
             CB_CAMERAID_GTCMS.SelectedIndexChanged += new EventHandler(CommandTextChanged);
             CB_OUTPUTID_GTCMS.SelectedIndexChanged += new EventHandler(CommandTextChanged);
@@ -534,7 +534,7 @@ namespace SoltaTix
             Command_Context = GetCommandText();
         }
 
-        private void GTSSR_Command_Context_Changed(object sender, EventArgs e)
+        private void GTCMS_Command_Context_Changed(object sender, EventArgs e)
         {
             Program.mainform.Fill_SendBox("GTCMS", Command_Context, Command_Index);
         }

@@ -55,7 +55,7 @@ namespace SoltaTix
         public GTDSS()
         {
             InitializeComponent();
-            Command_Context_Changed += GTCRA_Command_Context_Changed;
+            Command_Context_Changed += GTDSS_Command_Context_Changed;
             CB_EVENTID.SelectedIndexChanged += CommandTextChanged;
             CHECK_REPORTENABLE.CheckedChanged += CommandTextChanged;
             CB_MODE.SelectedIndexChanged += CommandTextChanged;
@@ -589,7 +589,7 @@ namespace SoltaTix
             }
         }
 
-        private void GTCRA_Command_Context_Changed(object sender, EventArgs e)
+        private void GTDSS_Command_Context_Changed(object sender, EventArgs e)
         {
             Program.mainform.Fill_SendBox("GTDSS", Command_Context, Command_Index);
         }

@@ -10,7 +10,7 @@ namespace SoltaTix
         public GTFSO()
         {
             InitializeComponent();
-            this.Command_Context_Changed += new EventHandler(GTFTP_Command_Context_Changed);
+            this.Command_Context_Changed += new EventHandler(GTFSO_Command_Context_Changed);
 
             this.NUD_FTPPORT.ValueChanged += new EventHandler(CommandTextChanged);
             this.TB_FILEPATH.TextChanged += new EventHandler(CommandTextChanged);
@@ -155,7 +155,7 @@ namespace SoltaTix
                 e.Handled = true;
         }
 
-        void GTFTP_Command_Context_Changed(object sender, EventArgs e)
+        void GTFSO_Command_Context_Changed(object sender, EventArgs e)
         {
             // Runs on every rebuild, so every edit pushes the current command to the main form's
             // send box.

@@ -11,7 +11,7 @@ namespace SoltaTix
         {
             InitializeComponent();
 
-            base.Command_Context_Changed += new EventHandler(GTBSI_Command_Context_Changed);
+            base.Command_Context_Changed += new EventHandler(GTFVR_Command_Context_Changed);
 
             TB_NAME_GTFVR.TextChanged += new EventHandler(Command_TextChanged);
             NUD_VERSION_GTFVR.ValueChanged += new EventHandler(Command_TextChanged);
@@ -22,7 +22,7 @@ namespace SoltaTix
             base.Command_Context = GetCommandText();
         }
 
-        private void GTBSI_Command_Context_Changed(object sender, EventArgs e)
+        private void GTFVR_Command_Context_Changed(object sender, EventArgs e)
         {
             if (ucNotify_Event != null) ucNotify_Event(this, e);
 

@@ -373,7 +373,7 @@ namespace SoltaTix
         public GTMUT()
         {
             InitializeComponent();
-            this.Command_Context_Changed += new System.EventHandler(GTURT_Command_Context_Changed);
+            this.Command_Context_Changed += new System.EventHandler(GTMUT_Command_Context_Changed);
             CB_BAURRATE_GTMUT.SelectedIndexChanged += new System.EventHandler(CommandTextChanged);
             CB_PARITYBIT_GTMUT.SelectedIndexChanged += new System.EventHandler(CommandTextChanged);
             CB_SLEEPMODE_GTMUT.SelectedIndexChanged += new System.EventHandler(CommandTextChanged);
@@ -398,7 +398,7 @@ namespace SoltaTix
             this.Command_Context = GetCommandText();
         }
         
-        private void GTURT_Command_Context_Changed(object sender, System.EventArgs e)
+        private void GTMUT_Command_Context_Changed(object sender, System.EventArgs e)
         {
             // This pushes the rebuilt text to the main form's send box under "GTMUT".
             Program.mainform.Fill_SendBox("GTMUT", Command_Context, Command_Index);

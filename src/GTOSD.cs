@@ -77,7 +77,7 @@ namespace SoltaTix
 			this.list_cb.Add(this.CB_GSENSOR);
 			this.list_cb.Add(this.CB_SPEED);
 
-			this.Command_Context_Changed += new EventHandler(this.GTOSP_Command_Context_Changed);
+			this.Command_Context_Changed += new EventHandler(this.GTOSD_Command_Context_Changed);
 			this.CB_FORMAT.SelectedIndexChanged += new EventHandler(this.CommandTextChanged);
 			this.CB_AZIMUTH.SelectedIndexChanged += new EventHandler(this.CommandTextChanged);
 			this.CB_COORDINATE.SelectedIndexChanged += new EventHandler(this.CommandTextChanged);
@@ -127,7 +127,7 @@ namespace SoltaTix
 			this.Command_Context = this.GetCommandText();
 		}
 
-		private void GTOSP_Command_Context_Changed(object sender, EventArgs e)
+		private void GTOSD_Command_Context_Changed(object sender, EventArgs e)
 		{
 			Program.mainform.Fill_SendBox("GTOSD", base.Command_Context, base.Command_Index);
 		}

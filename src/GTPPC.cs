@@ -253,7 +253,7 @@ namespace SoltaTix
             InitializeComponent();
 
             // 使用控件前先给控件赋值
-            this.Command_Context_Changed += new EventHandler(GTSOS_Command_Context_Changed);
+            this.Command_Context_Changed += new EventHandler(GTPPC_Command_Context_Changed);
             CB_FONTQUAL.SelectedIndexChanged += CommandTextChanged;
             CB_FONTRESOLU.SelectedIndexChanged += CommandTextChanged;
             CB_INTERIORQUAL.SelectedIndexChanged += CommandTextChanged;
@@ -274,7 +274,7 @@ namespace SoltaTix
         }
 
         // 一定要有 修改参数才会触发的命令
-        private void GTSOS_Command_Context_Changed(object sender, EventArgs e)
+        private void GTPPC_Command_Context_Changed(object sender, EventArgs e)
         {
             Program.mainform.Fill_SendBox("GTPPC", Command_Context, Command_Index);
         }

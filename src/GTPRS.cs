@@ -9,7 +9,7 @@ namespace SoltaTix
         {
             InitializeComponent();
 
-            base.Command_Context_Changed += new EventHandler(GTSSR_Command_Context_Changed);
+            base.Command_Context_Changed += new EventHandler(GTPRS_Command_Context_Changed);
             CB_CAMERA.SelectedIndexChanged+=new EventHandler(CommandTextChanged);
             CB_FRONTQUALITY.SelectedIndexChanged+=new EventHandler(CommandTextChanged);
             CB_FRONTRESOLUTION.SelectedIndexChanged+=new EventHandler(CommandTextChanged);
@@ -30,7 +30,7 @@ namespace SoltaTix
             base.Command_Context = GetCommandText();
         }
 
-        private void GTSSR_Command_Context_Changed(object sender, EventArgs e) {Program.mainform.Fill_SendBox("GTPRS", base.Command_Context, base.Command_Index); }
+        private void GTPRS_Command_Context_Changed(object sender, EventArgs e) {Program.mainform.Fill_SendBox("GTPRS", base.Command_Context, base.Command_Index); }
 
         #region "控件事件"
         private void CommandTextChanged(object sender, EventArgs e)
