@@ -208,11 +208,11 @@ namespace SoltaTix
             {
                 // ItemCheck fires before the item changes, so NewValue is the state being applied.
                 // GetItemChecked would still return the old state here.
-                ItemCheckEventArgs arg = (ItemCheckEventArgs)(object)e;
+                ItemCheckEventArgs arg = (ItemCheckEventArgs)e;
                 if (arg.NewValue == CheckState.Checked)
-                    app_masK |= (ushort)((int)1 << arg.Index);
+                    app_masK |= (ushort)(1 << arg.Index);
                 else
-                    app_masK &= (ushort)(~((int)1 << arg.Index));
+                    app_masK &= (ushort)(~(1 << arg.Index));
             }
             else if (sender.Equals(CHECK_ALL))
             {

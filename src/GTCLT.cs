@@ -281,7 +281,7 @@ namespace SoltaTix
 				// ItemCheck fires before the item's state changes, so the new state comes from
 				// NewValue rather than from the list box. The same handler is attached to both
 				// EventHandler and ItemCheckEventHandler events.
-				ItemCheckEventArgs ev = (ItemCheckEventArgs)(object)e;
+				ItemCheckEventArgs ev = (ItemCheckEventArgs)e;
 				
 				if(ev.NewValue == CheckState.Checked)
 					alarm1_mask |= (1U << ev.Index);
@@ -290,7 +290,7 @@ namespace SoltaTix
 			}
 			else if(sender.Equals(this.CHECKLB_ALARMMASK2_GTCLT))
 			{
-				ItemCheckEventArgs ev = (ItemCheckEventArgs)(object)e;
+				ItemCheckEventArgs ev = (ItemCheckEventArgs)e;
 				
 				if(ev.NewValue == CheckState.Checked)
 					alarm2_mask |= (1U << ev.Index);
@@ -299,7 +299,7 @@ namespace SoltaTix
 			}
 			else if(sender.Equals(this.CHECKLB_ALARMMASK3_GTCLT))
 			{
-				ItemCheckEventArgs ev = (ItemCheckEventArgs)(object)e;
+				ItemCheckEventArgs ev = (ItemCheckEventArgs)e;
 				
 				if(ev.NewValue == CheckState.Checked)
 					alarm3_mask |= (1U << ev.Index);
@@ -308,7 +308,7 @@ namespace SoltaTix
 			}
 			else if(sender.Equals(this.CHECKLB_CANDATAMASK_GTCLT))
 			{
-				ItemCheckEventArgs ev = (ItemCheckEventArgs)(object)e;
+				ItemCheckEventArgs ev = (ItemCheckEventArgs)e;
 				
 				if(ev.NewValue == CheckState.Checked)
 					candata_mask |= (1U << ev.Index);
@@ -317,7 +317,7 @@ namespace SoltaTix
 			}
 			else if(sender.Equals(this.CHECKLB_CANREPORTEXPMASK_GTCLT))
 			{
-				ItemCheckEventArgs ev = (ItemCheckEventArgs)(object)e;
+				ItemCheckEventArgs ev = (ItemCheckEventArgs)e;
 				
 				if(ev.NewValue == CheckState.Checked)
 					canreportexp_mask |= (1U << ev.Index);

@@ -547,11 +547,11 @@ namespace SoltaTix
                 // ItemCheck fires before the state changes, so NewValue is used rather than the
                 // list's checked items. For example, unchecking "Camera ID" when the mask is 3
                 // gives 3 & ~2 = 1.
-                var itemcheckeventargs = (ItemCheckEventArgs)e;
-                if (itemcheckeventargs.NewValue == CheckState.Checked)
-                    attribute_mask |= (byte)(1 << itemcheckeventargs.Index);
+                var arg = (ItemCheckEventArgs)e;
+                if (arg.NewValue == CheckState.Checked)
+                    attribute_mask |= (byte)(1 << arg.Index);
                 else
-                    attribute_mask &= (byte)(~(1 << itemcheckeventargs.Index));
+                    attribute_mask &= (byte)(~(1 << arg.Index));
             }
 
             Command_Context = GetCommandText();

@@ -408,7 +408,7 @@ namespace SoltaTix
                 // GetItemChecked. The shift count for ulong is taken modulo 64, so the list must
                 // stay at 64 items or fewer. The ATI list below is limited to 32 items for the
                 // same reason with uint.
-                ItemCheckEventArgs ie = (ItemCheckEventArgs)(Object)e;
+                ItemCheckEventArgs ie = (ItemCheckEventArgs)e;
                 if (ie.NewValue == CheckState.Checked)
                     configuration_mask |= 1UL << ie.Index;
                 else
@@ -421,7 +421,7 @@ namespace SoltaTix
             }
             else if (sender.Equals(CHECKLB_ATI_GTRTO))
             {
-                ItemCheckEventArgs ie = (ItemCheckEventArgs)(Object)e;
+                ItemCheckEventArgs ie = (ItemCheckEventArgs)e;
                 if (ie.NewValue == CheckState.Checked)
                     ati_mask |= 1U << ie.Index;
                 else

@@ -61,7 +61,7 @@ namespace SoltaTix
             {
                 // ItemCheck fires before the list changes, so the new state comes only from
                 // NewValue; CheckedItems would still show the old one.
-                ItemCheckEventArgs i = (ItemCheckEventArgs)(object)e;
+                ItemCheckEventArgs i = (ItemCheckEventArgs)e;
                 if (i.NewValue == CheckState.Checked)
                     inputid_mask |= 1UL << (i.Index); 
                 else
@@ -69,7 +69,7 @@ namespace SoltaTix
             }
             else if (sender.Equals(CHECKLB_INZIZOMASK_GTUDF))
             {
-                ItemCheckEventArgs i = (ItemCheckEventArgs)(object)e;
+                ItemCheckEventArgs i = (ItemCheckEventArgs)e;
                 if (i.NewValue == CheckState.Checked)
                     inzizo_mask |= (UInt32)(1 << i.Index);
                 else
@@ -77,7 +77,7 @@ namespace SoltaTix
             }
             else if (sender.Equals(CHECKLB_OUTZIZOMASK_GTUDF))
             {
-                ItemCheckEventArgs i = (ItemCheckEventArgs)(object)e;
+                ItemCheckEventArgs i = (ItemCheckEventArgs)e;
                 if (i.NewValue == CheckState.Checked)
                     outzizo_mask |=(UInt32)( 1 << i.Index);
                 else
@@ -88,7 +88,7 @@ namespace SoltaTix
             {
                 // For item 31, 1 << 31 is negative as an int. The cast to UInt32 keeps the bit
                 // pattern 0x80000000 under the default unchecked conversion.
-                ItemCheckEventArgs i = (ItemCheckEventArgs)(object)e;
+                ItemCheckEventArgs i = (ItemCheckEventArgs)e;
                 if (i.NewValue == CheckState.Checked)
                     stocmdid_mask |= (UInt32)(1 << i.Index);
                 else

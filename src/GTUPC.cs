@@ -416,7 +416,7 @@ namespace SoltaTix
             {
                 // ItemCheck fires before the item's state changes, so the new state comes from
                 // NewValue rather than CheckedItems.
-                ItemCheckEventArgs ev = (ItemCheckEventArgs)(Object)e;
+                ItemCheckEventArgs ev = (ItemCheckEventArgs)e;
                 if (ev.NewValue == CheckState.Checked)
                     mask |= (byte)(1 << ev.Index);
                 else
