@@ -579,22 +579,11 @@ namespace SoltaTix
 
         private void CHECK_ALL_CheckedChanged(object sender, EventArgs e)
         {
-            CheckBox checkBox = this.CHECK_DEVICE;
-            CheckBox checkBox2 = this.CHECK_MCU;
-            CheckBox checkBox3 = this.CHECK_RECORDER;
-            CheckBox checkBox4 = this.CHECK_SOCKET;
-            CheckBox checkBox5 = this.CHECK_TRACKAIR;
-            CheckBox checkBox6 = this.CHECK_UPC;
-            bool flag;
             // The chained assignment copies All's state into all seven module boxes. Unchecking
             // one module leaves All checked.
-            this.CHECK_UPD.Checked = (flag = this.CHECK_ALL.Checked);
-            checkBox6.Checked = (flag = flag);
-            checkBox5.Checked = (flag = flag);
-            checkBox4.Checked = (flag = flag);
-            checkBox3.Checked = (flag = flag);
-            checkBox2.Checked = (flag = flag);
-            checkBox.Checked = flag;
+            this.CHECK_DEVICE.Checked = this.CHECK_MCU.Checked = this.CHECK_RECORDER.Checked =
+                this.CHECK_SOCKET.Checked = this.CHECK_TRACKAIR.Checked = this.CHECK_UPC.Checked =
+                this.CHECK_UPD.Checked = this.CHECK_ALL.Checked;
         }
 
         private void Debugger_Shown(object sender, EventArgs e)

@@ -379,7 +379,6 @@ namespace SoltaTix
 
         void upgrade_receive()
         {
-            MethodInvoker method = null;
             switch (trans_state)
             {
                 case Trans_State.File_Wakeup:
@@ -449,13 +448,10 @@ namespace SoltaTix
             if (next_status)
             {
                 recv_data = "";
-                if (method == null)
+                MethodInvoker method = delegate
                 {
-                    method = delegate
-                    {
-                        resend_timer.Stop();
-                    };
-                }
+                    resend_timer.Stop();
+                };
                 this.Invoke(method);
             }
         }
