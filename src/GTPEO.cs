@@ -66,9 +66,9 @@ namespace SoltaTix
                return true;
            }
 
-           catch (Exception HandleException)
+           catch (Exception ex)
            {
-               Program.mainform.Throw_ParseException(HandleException.Message); return false;
+               Program.mainform.Throw_ParseException(ex.Message); return false;
            }
 
        }
@@ -92,17 +92,17 @@ namespace SoltaTix
             for (int index = 0; index < 20; index++)
             {
                 string[] Parameter = ret_lines[index].Split(',');
-                int length = 0;
-                int temp = 0;
+                int first_point = 0;
+                int last_point = 0;
                 string Polygon = "";
 
-                // Fields 6 to 25 hold ten lon,lat pairs. length becomes the first point set and
-                // temp the last. Example: field 8 set gives (8-6)/2+1 = 2.
+                // Fields 6 to 25 hold ten lon,lat pairs; first_point and last_point number the first
+                // and the last point set. Example: field 8 set gives (8-6)/2+1 = 2.
                 for (int j = 6; j < 26; j++)
                 {
                     if (Parameter[j] != "")
                     {
-                        length = ((j - 6) / 2) + 1;
+                        first_point = ((j - 6) / 2) + 1;
                         break;
                     }
 
@@ -111,7 +111,7 @@ namespace SoltaTix
                 {
                     if (Parameter[j] != "")
                     {
-                        temp = ((j - 6) / 2) + 1;
+                        last_point = ((j - 6) / 2) + 1;
                     }
 
                 }
@@ -119,28 +119,28 @@ namespace SoltaTix
            
                 // If no point is set, use range 1 to 3 with six empty fields, which UpdateUI shows
                 // as zeros.
-                if ((length==0)&&(temp<3))
+                if ((first_point==0)&&(last_point<3))
                 {
                   
-                    length =1;
-                    temp =3;
+                    first_point =1;
+                    last_point =3;
                     Polygon = ",,,,,";
                 }
                 else
                 {
                  
-                    for (int j = length; j <= temp; j++)
+                    for (int j = first_point; j <= last_point; j++)
                     {
                         Polygon = Polygon + Parameter[6 + ((j - 1) * 2)] + ",";
                         Polygon = Polygon + Parameter[7 + ((j - 1) * 2)];
                         
-                        if (j != temp)
+                        if (j != last_point)
                             Polygon = Polygon + ",";
                     }
                 }
 
                 commands[index] = string.Format("AT+GTPEO={0},{1},{2},{3},{4},{5},{6},{7},{8},{9},{10},{11},{12},{13},{14},FFFF$",
-                    Program.password, Parameter[2], Parameter[3], length, temp, Polygon, Parameter[26],"","","","","","","","");
+                    Program.password, Parameter[2], Parameter[3], first_point, last_point, Polygon, Parameter[26],"","","","","","","","");
               }
             Command_Context = command_text = string.Join("|", commands);
             // Only the selected zone is shown; the others load when picked.

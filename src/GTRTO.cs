@@ -531,7 +531,7 @@ namespace SoltaTix
         {
             string[] word_mid = CB_SUBCOMMAND_GTRTO.Text.Split(':');
             string parameter3, parameter7;
-            byte meg;
+            byte can_mask;
             int i;
             if (word_mid[0].Equals("1E"))
             {
@@ -561,7 +561,7 @@ namespace SoltaTix
             }
             else if (word_mid[0] == "2F")
             {
-                meg = 0;
+                can_mask = 0;
                 // One bit per CAN item. For example, Version Number and Car Model ID (bits 0 and
                 // 3) give "9", and all four give "F". "X" is not zero-padded. A byte holds at most
                 // 8 items.
@@ -569,10 +569,10 @@ namespace SoltaTix
                 {
                     if (CHECKLB_CANMASK.GetItemChecked(i))
                     {
-                        meg |= (byte)(1 << (i));
+                        can_mask |= (byte)(1 << (i));
                     }
                 }
-                return string.Format("AT+GTRTO={0},{1},{2},{3},{4},{5},{6},{7},{8},FFFF$", Program.password, word_mid[0], "", "", "", "", meg.ToString("X"), "", "");
+                return string.Format("AT+GTRTO={0},{1},{2},{3},{4},{5},{6},{7},{8},FFFF$", Program.password, word_mid[0], "", "", "", "", can_mask.ToString("X"), "", "");
             }
             else if (word_mid[0] == "38")
             {

@@ -101,17 +101,17 @@ namespace SoltaTix
         /// </summary>
         void UpdateUI(int operate_index)
         {
-            string[] panduan = commands[operate_index].Split(',');
-            this.CB_MODE_GTTMP.SelectedIndex = int.Parse(panduan[2]);
-            this.TB_SENSORID_GTTMP.Text = panduan[3];
-            this.NUD_LOWTEMPER_GTTMP.Value = decimal.Parse(panduan[6]);
-            this.NUD_HIGHTEMPER_GTTMP.Value = decimal.Parse(panduan[7]);
-            this.NUD_VALIDITY_GTTMP.Value = decimal.Parse(panduan[10]);
-            this.NUD_SENDINTERVAL_GTTMP.Value = decimal.Parse(panduan[11]);
-            this.CB_OUTPUTID_GTTMP.SelectedIndex = int.Parse(panduan[14]);
-            this.CHECK_OUTPUTSTATUS_GTTMP.Checked = panduan[15].Equals("1") ? true : false;
-            this.NUD_DURATION_GTTMP.Value = decimal.Parse(panduan[16]);
-            this.NUD_TOGGLETIMES_GTTMP.Value = decimal.Parse(panduan[17]);
+            string[] split_text = commands[operate_index].Split(',');
+            this.CB_MODE_GTTMP.SelectedIndex = int.Parse(split_text[2]);
+            this.TB_SENSORID_GTTMP.Text = split_text[3];
+            this.NUD_LOWTEMPER_GTTMP.Value = decimal.Parse(split_text[6]);
+            this.NUD_HIGHTEMPER_GTTMP.Value = decimal.Parse(split_text[7]);
+            this.NUD_VALIDITY_GTTMP.Value = decimal.Parse(split_text[10]);
+            this.NUD_SENDINTERVAL_GTTMP.Value = decimal.Parse(split_text[11]);
+            this.CB_OUTPUTID_GTTMP.SelectedIndex = int.Parse(split_text[14]);
+            this.CHECK_OUTPUTSTATUS_GTTMP.Checked = split_text[15].Equals("1") ? true : false;
+            this.NUD_DURATION_GTTMP.Value = decimal.Parse(split_text[16]);
+            this.NUD_TOGGLETIMES_GTTMP.Value = decimal.Parse(split_text[17]);
         }
 
         string command_text="";

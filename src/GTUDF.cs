@@ -196,14 +196,14 @@ namespace SoltaTix
             // Split before setting any control, because each control set below re-enters
             // CommandTextChanged and rewrites this array entry. Field n after the split is format
             // argument n, so a comma in the password would shift every index.
-            string[] fix = commands[operate_index].Split(',');
-            CB_MODE_GTUDF.SelectedIndex = int.Parse(fix[1]);
-            this.inputid_mask = Convert.ToUInt64(fix[3], 16);
-            NUD_DEBOUNCETIME_GTUDF.Value = decimal.Parse(fix[4]);
-            this.inzizo_mask = Convert.ToUInt32(fix[5], 16);
-            this.outzizo_mask = Convert.ToUInt32(fix[6], 16);
-            this.stocmdid_mask = Convert.ToUInt32(fix[7], 16);
-            CB_STOCMDACK_GTUDF.SelectedIndex = int.Parse(fix[8]);
+            string[] split_text = commands[operate_index].Split(',');
+            CB_MODE_GTUDF.SelectedIndex = int.Parse(split_text[1]);
+            this.inputid_mask = Convert.ToUInt64(split_text[3], 16);
+            NUD_DEBOUNCETIME_GTUDF.Value = decimal.Parse(split_text[4]);
+            this.inzizo_mask = Convert.ToUInt32(split_text[5], 16);
+            this.outzizo_mask = Convert.ToUInt32(split_text[6], 16);
+            this.stocmdid_mask = Convert.ToUInt32(split_text[7], 16);
+            CB_STOCMDACK_GTUDF.SelectedIndex = int.Parse(split_text[8]);
 
             TmpInputId = 0x01;
             for (int i = 0; i < CHECKLB_INPUTIDMASK_GTUDF.Items.Count; i++)
@@ -285,11 +285,11 @@ namespace SoltaTix
 
             for (int i = 0; i < 32; i++)
             {
-                string[] fix = para[i].Split(',');
+                string[] split_text = para[i].Split(',');
                 // Reply field n+1 becomes command field n, so fields 9 to 12 come from the reply.
                 // An exception midway leaves the earlier groups already replaced.
                 commands[i] = String.Format("AT+GTUDF={0},{1},{2},{3},{4},{5},{6},{7},{8},{9},{10},{11},{12},FFFF$",
-                    Program.password, fix[2], fix[3], fix[4], fix[5], fix[6], fix[7], fix[8], fix[9], fix[10], fix[11], fix[12], fix[13]);
+                    Program.password, split_text[2], split_text[3], split_text[4], split_text[5], split_text[6], split_text[7], split_text[8], split_text[9], split_text[10], split_text[11], split_text[12], split_text[13]);
             }
             this.Command_Context = command_text = string.Join("|", commands);
             UpdateUI(CB_GROUPID_GTUDF.SelectedIndex);
