@@ -333,20 +333,20 @@ namespace SoltaTix
             try
             {
                 // Reply fields are read from index 2 on; indexes 0 and 1 are not used.
-                string[] strArray = ret.Split(',');
+                string[] split_text = ret.Split(',');
                 // A value outside a control's range throws and lands in the catch. Controls
                 // already set keep their new values, and each assignment rebuilds the command.
-                this.NUD_RETRYTIMES_GTCFU.Value = Convert.ToDecimal(strArray[2]);
-                this.NUD_TIMEOUT_GTCFU.Value = (Convert.ToDecimal(strArray[3]));
+                this.NUD_RETRYTIMES_GTCFU.Value = Convert.ToDecimal(split_text[2]);
+                this.NUD_TIMEOUT_GTCFU.Value = (Convert.ToDecimal(split_text[3]));
                 // Integer division maps 2 back to index 1. An odd value such as 1 maps to 0.
-                this.CB_PROTOCOLTYPE.SelectedIndex = (int.Parse(strArray[4]) / 2);
-                this.TB_SERVERUSERNAME_GTCFU.Text = strArray[5];
-                this.TB_SERVERPASSWORD_GTCFU.Text = strArray[6];
-                this.TB_SERVERURL_GTCFU.Text = strArray[7];
+                this.CB_PROTOCOLTYPE.SelectedIndex = (int.Parse(split_text[4]) / 2);
+                this.TB_SERVERUSERNAME_GTCFU.Text = split_text[5];
+                this.TB_SERVERPASSWORD_GTCFU.Text = split_text[6];
+                this.TB_SERVERURL_GTCFU.Text = split_text[7];
                 // The update type and cancel digits are used directly as list indexes, so only 0
                 // or 1 parse.
-                this.CB_UPDATETYPE_GTCFU.SelectedIndex = Convert.ToInt32(strArray[8]);
-                this.CB_CANCEL.SelectedIndex = Convert.ToInt32(strArray[9]);
+                this.CB_UPDATETYPE_GTCFU.SelectedIndex = Convert.ToInt32(split_text[8]);
+                this.CB_CANCEL.SelectedIndex = Convert.ToInt32(split_text[9]);
                 return true;
             }
             catch (Exception exception)

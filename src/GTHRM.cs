@@ -80,71 +80,71 @@ namespace SoltaTix
             {
                 // ItemCheck fires before the list changes its check state, so the new state must
                 // come from NewValue and not from the list.
-                ItemCheckEventArgs keyevent = (ItemCheckEventArgs)e;
-                if (keyevent.NewValue == CheckState.Checked)
-                    ack_mask |= (byte)(1 << (keyevent.Index));
+                ItemCheckEventArgs ev = (ItemCheckEventArgs)e;
+                if (ev.NewValue == CheckState.Checked)
+                    ack_mask |= (byte)(1 << (ev.Index));
                 else
-                    ack_mask &= (byte)(~(1 << (keyevent.Index)));
+                    ack_mask &= (byte)(~(1 << (ev.Index)));
             }
             else if (sender.Equals(CHECKLB_HBD_GTHRM))
             {
-                ItemCheckEventArgs keyevent = (ItemCheckEventArgs)e;
-                if (keyevent.NewValue == CheckState.Checked)
-                    hbd_mask |= (byte)(1 << (keyevent.Index));
+                ItemCheckEventArgs ev = (ItemCheckEventArgs)e;
+                if (ev.NewValue == CheckState.Checked)
+                    hbd_mask |= (byte)(1 << (ev.Index));
                 else
-                    hbd_mask &= (byte)(~(1 << (keyevent.Index)));
+                    hbd_mask &= (byte)(~(1 << (ev.Index)));
             }
             else if (sender.Equals(CHECKLB_CRD_GTHRM))
             {
-                ItemCheckEventArgs keyevent = (ItemCheckEventArgs)e;
-                if (keyevent.NewValue == CheckState.Checked)
-                    crd_mask |= (UInt16)(1 << (keyevent.Index));
+                ItemCheckEventArgs ev = (ItemCheckEventArgs)e;
+                if (ev.NewValue == CheckState.Checked)
+                    crd_mask |= (UInt16)(1 << (ev.Index));
                 else
-                    crd_mask &= (UInt16)(~(1 << (keyevent.Index)));
+                    crd_mask &= (UInt16)(~(1 << (ev.Index)));
             }
             else if (sender.Equals(CHECKLB_RESPONSE_GTHRM))
             {
                 // The 27 Response and Event items use bits 0-26, so all checked gives 0x07FFFFFF.
-                ItemCheckEventArgs keyevent = (ItemCheckEventArgs)e;
-                if (keyevent.NewValue == CheckState.Checked)
-                    rsp_mask |= (UInt32)(1 << (keyevent.Index));
+                ItemCheckEventArgs ev = (ItemCheckEventArgs)e;
+                if (ev.NewValue == CheckState.Checked)
+                    rsp_mask |= (UInt32)(1 << (ev.Index));
                 else
-                    rsp_mask &= ~(UInt32)(1 << (keyevent.Index));
+                    rsp_mask &= ~(UInt32)(1 << (ev.Index));
             }
             else if (sender.Equals(CHECKLB_EVENT_GTHRM))
             {
-                ItemCheckEventArgs keyevent = (ItemCheckEventArgs)e;
-                if (keyevent.NewValue == CheckState.Checked)
-                    evt_mask |= (UInt32)(1 << (keyevent.Index));
+                ItemCheckEventArgs ev = (ItemCheckEventArgs)e;
+                if (ev.NewValue == CheckState.Checked)
+                    evt_mask |= (UInt32)(1 << (ev.Index));
                 else
-                    evt_mask &= ~(UInt32)(1 << (keyevent.Index));
+                    evt_mask &= ~(UInt32)(1 << (ev.Index));
             }
             else if (sender.Equals(CHECKLB_INFORMATION_GTHRM))
             {
-                ItemCheckEventArgs keyevent = (ItemCheckEventArgs)e;
-                if (keyevent.NewValue == CheckState.Checked)
-                    inf_mask |= (UInt32)(1 << (keyevent.Index));
+                ItemCheckEventArgs ev = (ItemCheckEventArgs)e;
+                if (ev.NewValue == CheckState.Checked)
+                    inf_mask |= (UInt32)(1 << (ev.Index));
                 else
-                    inf_mask &= ~(UInt32)(1 << (keyevent.Index));
+                    inf_mask &= ~(UInt32)(1 << (ev.Index));
             }
             else if (sender.Equals(CHECKLB_EXPAND_GTHRM))
             {
                 // Expand items share inf_mask with the Information list and take its upper 16
                 // bits, so Expand item 12 ("+RESP:GTSCS") sets 0x10000 << 12 = 0x10000000. The
                 // Information list owns bits 0-15, and its 16 items fill them exactly.
-                ItemCheckEventArgs keyevent = (ItemCheckEventArgs)e;
-                if (keyevent.NewValue == CheckState.Checked)
-                    inf_mask |= (UInt32)(0x10000 << (keyevent.Index));
+                ItemCheckEventArgs ev = (ItemCheckEventArgs)e;
+                if (ev.NewValue == CheckState.Checked)
+                    inf_mask |= (UInt32)(0x10000 << (ev.Index));
                 else
-                    inf_mask &= ~(UInt32)(0x10000 << (keyevent.Index));
+                    inf_mask &= ~(UInt32)(0x10000 << (ev.Index));
             }
             else if (sender.Equals(CHECKLB_DAT_GTHRM))
             {
-                ItemCheckEventArgs keyevent = (ItemCheckEventArgs)e;
-                if (keyevent.NewValue == CheckState.Checked)
-                    dat_mask |= (UInt32)(1 << (keyevent.Index));
+                ItemCheckEventArgs ev = (ItemCheckEventArgs)e;
+                if (ev.NewValue == CheckState.Checked)
+                    dat_mask |= (UInt32)(1 << (ev.Index));
                 else
-                    dat_mask &= ~(UInt32)(1 << (keyevent.Index));
+                    dat_mask &= ~(UInt32)(1 << (ev.Index));
             }
             else if (sender.Equals(CHECK_RESPONSEALL_GTHRM))
             {

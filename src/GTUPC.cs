@@ -455,17 +455,17 @@ namespace SoltaTix
             {
                 // Reply fields start at index 2. Indexes 9 and 12 are the empty fields and are
                 // skipped, and the mask sits at 13. A protocol value of "2" maps to index 1 (FTP).
-                string[] i = ret.Split(',');
-                CB_MAXRETRY_GTUPC.SelectedIndex = int.Parse(i[2]);
-                NUD_DOWNLOADTIMEOUT_GTUPC.Value = decimal.Parse(i[3]);
-                CB_PROTOCOL.SelectedIndex = int.Parse(i[4]) / 2; //Index of Item may not equal to value.
-                CHECK_REPORTENABLE_GTUPC.Checked = i[5].Equals("1")?true:false;
-                NUD_UPDATEINTERVAL_GTUPC.Value = decimal.Parse(i[6]);
-                TB_DOWNLOADURL_GTUPC.Text = i[7];
-                CB_MODE_GTUPC.SelectedIndex = int.Parse(i[8]);
-                CB_EXTENDEDREPORT.SelectedIndex = int.Parse(i[10]);
-                TB_IDENTIFIERNUMBER.Text = i[11];
-                mask = Convert.ToByte(i[13], 16);
+                string[] split_text = ret.Split(',');
+                CB_MAXRETRY_GTUPC.SelectedIndex = int.Parse(split_text[2]);
+                NUD_DOWNLOADTIMEOUT_GTUPC.Value = decimal.Parse(split_text[3]);
+                CB_PROTOCOL.SelectedIndex = int.Parse(split_text[4]) / 2; //Index of Item may not equal to value.
+                CHECK_REPORTENABLE_GTUPC.Checked = split_text[5].Equals("1")?true:false;
+                NUD_UPDATEINTERVAL_GTUPC.Value = decimal.Parse(split_text[6]);
+                TB_DOWNLOADURL_GTUPC.Text = split_text[7];
+                CB_MODE_GTUPC.SelectedIndex = int.Parse(split_text[8]);
+                CB_EXTENDEDREPORT.SelectedIndex = int.Parse(split_text[10]);
+                TB_IDENTIFIERNUMBER.Text = split_text[11];
+                mask = Convert.ToByte(split_text[13], 16);
 
                 // Bit j of mask drives item j: mask 3 checks both items, and 2 checks only
                 // "Ignition on". Higher bits stay in mask but are not shown.

@@ -44,7 +44,7 @@ namespace SoltaTix {
 			LB_PATH.Visible = false;
 
 			// Staging uses the current directory, but zips go to Application.StartupPath, and
-			// these two can differ. fun rebuilds the same staging path.
+			// these two can differ. exportAll rebuilds the same staging path.
 			string exportPath = Path.Combine(Environment.CurrentDirectory, "LogFolder");
 			if (!Directory.Exists(exportPath)) {
 				Directory.CreateDirectory(exportPath);
@@ -55,12 +55,12 @@ namespace SoltaTix {
 			BTN_EXPORT.Enabled = false;
 			BTN_REALTIME.Enabled = false;
 			PB_PICTURE.Visible = true;
-			Thread thread = new Thread(this.fun) { IsBackground = true };
+			Thread thread = new Thread(this.exportAll) { IsBackground = true };
 			thread.Start();
 		}
 
 		// Export All Log
-		private void fun() {
+		private void exportAll() {
 			string exportPath = Path.Combine(Environment.CurrentDirectory, "LogFolder");
 
 			// Each pull runs only if the previous one exited with code 0. The first failure skips
@@ -121,12 +121,12 @@ namespace SoltaTix {
 			BTN_EXPORT.Enabled = false;
 			BTN_REALTIME.Enabled = false;
 			PB_PICTURE.Visible = true;
-			Thread thread = new Thread(this.funRealTime) { IsBackground = true };
+			Thread thread = new Thread(this.exportRealTime) { IsBackground = true };
 			thread.Start();
 		}
 
 		// Export Real-time Log
-		private void funRealTime() {
+		private void exportRealTime() {
 			string outputPath = Application.StartupPath + "\\realtime_" + DateTime.Now.ToString("yyyyMMddHHmmss") + ".txt";
 
 			// A pull reports a missing device through its exit code, but logcat would just wait,
@@ -227,7 +227,7 @@ namespace SoltaTix {
 					text = sb.ToString();
 				}
 				// If no line arrived within the window, no file is written and the call reports
-				// failure, so funRealTime neither zips nor deletes anything.
+				// failure, so exportRealTime neither zips nor deletes anything.
 				if (text.Length > 0) {
 					using (StreamWriter w = new StreamWriter(outputPath)) {
 						w.WriteLine(text);

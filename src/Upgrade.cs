@@ -625,14 +625,14 @@ namespace SoltaTix
         }
         private void BTN_START_APP_Click(object sender, EventArgs e)
         {
-            // Works on a copy in the temp folder, overwriting any earlier one; fun deletes it when
-            // done.
+            // Works on a copy in the temp folder, overwriting any earlier one; upgrade_app deletes
+            // it when done.
             copy_apk_path = System.IO.Path.GetTempPath() + Path.GetFileName(apk_path);
 
             File.Copy(apk_path, System.IO.Path.GetTempPath() + Path.GetFileName(apk_path), true);
 
             // The command text is passed to quec_ua_encypt and the result appended. The same form
-            // with 0 is sent from fun after every outcome.
+            // with 0 is sent from upgrade_app after every outcome.
             string cmd_str = "AT+ADB=1," + getUtc() + ",";
             string enc_str = quec_ua_encypt(cmd_str, (uint)cmd_str.Length);
             cmd_str += enc_str;
@@ -655,7 +655,7 @@ namespace SoltaTix
             app_timer.Start();
             // Detection, check and install run on a background thread and report back only through
             // Update_Lb and Update_Pgb.
-            new Thread(fun) { IsBackground = true }.Start();
+            new Thread(upgrade_app) { IsBackground = true }.Start();
         }
         private bool check_adb(ref string str_read)
         {
@@ -692,7 +692,7 @@ namespace SoltaTix
             Update_Pgb1();
             app_timer_counter++;
         }
-        private void fun()
+        private void upgrade_app()
         {
             string str = string.Empty;
             string out_str = string.Empty;
