@@ -1062,11 +1062,8 @@ namespace SoltaTix
 				int index = 0;
 				int cmdsum = Cmd_List.Count;
 				
-				string cmd;
-				
-				foreach ( string key in Cmd_List.Keys )
+				foreach ( string cmd in Cmd_List.Keys )
 				{
-					cmd = key;
 					if ( Program.NoReadAll_Mark.Contains( cmd ) )
 						cmdsum--;
 				}
@@ -1076,9 +1073,8 @@ namespace SoltaTix
 				string[] exec_contexts = new string[ cmdsum ];
 				string[] cmds = new string[ cmdsum ];
 				
-				foreach ( string key in Cmd_List.Keys )
+				foreach ( string cmd in Cmd_List.Keys )
 				{
-					cmd = key;
 					if ( !Program.NoReadAll_Mark.Contains( cmd ) )
 					{
 						// A "GTFVR1" key is read with the device name "GTFVR".
@@ -1115,12 +1111,10 @@ namespace SoltaTix
 			{
 				int index = 0;
 				int cmdsum = Cmd_List.Count;
-				string cmd;
 				string[] exec_contexts;
 				
-				foreach ( string key in Cmd_List.Keys )
+				foreach ( string cmd in Cmd_List.Keys )
 				{
-					cmd = key;
 					// MultiCmds_Mark is tested first, so a multi-part command is sent even if it
 					// is also in NoSendAll_Mark.
 					if ( Program.MultiCmds_Mark.Contains( cmd ) )
@@ -1140,9 +1134,8 @@ namespace SoltaTix
 				
 				string[] list = new string[ cmdsum ];
 				string[] cmds = new string[ cmdsum ];
-				foreach ( string key in Cmd_List.Keys )
+				foreach ( string cmd in Cmd_List.Keys )
 				{
-					cmd = key;
 					if ( Program.MultiCmds_Mark.Contains( cmd ) )
 					{
 						exec_contexts = Cmd_List[ cmd ].Command_Context.Split( '|' );
@@ -1927,7 +1920,7 @@ namespace SoltaTix
 					{
 						cmdresend_timer.Stop();
 						Executing_Command.CommandResultType = CommandResultType.FAIL;
-						Executing_Command.Step = CommandStep.Finished;;
+						Executing_Command.Step = CommandStep.Finished;
 					}
 				}break;
 					
@@ -1952,7 +1945,7 @@ namespace SoltaTix
 				{
 					cmdresend_timer.Stop();
 					Executing_Command.CommandResultType = CommandResultType.FAIL;
-					Executing_Command.Step = CommandStep.Finished;;
+					Executing_Command.Step = CommandStep.Finished;
 				}break;
 			}
 			
