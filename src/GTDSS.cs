@@ -520,7 +520,7 @@ namespace SoltaTix
 
             temp = ret.Split(',');
             // The item index equals the mode value, because the items are listed as "0: …", "1:
-            // …". CB_LEVEL at 508 works the same way.
+            // …". CB_LEVEL below works the same way.
             CB_MODE.SelectedIndex = int.Parse(temp[2]);
             NUD_SPEED.Value = decimal.Parse(temp[3]);
             NUD_SILENTDUR.Value = decimal.Parse(temp[5]);

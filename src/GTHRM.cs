@@ -67,7 +67,6 @@ namespace SoltaTix
         private void GTHRM_Command_Context_Changed(object sender, EventArgs e)
         {
             Program.mainform.Fill_SendBox("GTHRM", this.Command_Context, Command_Index);
-            return;
         }
         /// <summary>
         /// Every list item maps to one bit of its mask, with item index as bit number. The "Check

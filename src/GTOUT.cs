@@ -21,19 +21,16 @@ namespace SoltaTix
 
 			// Hooked up first, so the page starts with a command matching the control defaults.
 			Command_Context = GetCommandText();
-			return;
 		}
 
 		void GTOUT_Command_Context_Changed(object sender, EventArgs e)
 		{
 			Program.mainform.Fill_SendBox("GTOUT", Command_Context, Command_Index);
-			return;
 		}
 
 		void CommandTextChanged(object sender, EventArgs e)
 		{
 			Command_Context = GetCommandText();
-			return;
 		}
 
 		/// <summary>
@@ -70,7 +67,6 @@ namespace SoltaTix
 			// A device reply only sets the long-operation time, taken from comma field 3.
 			String[] values = ret.Split(',');
 			NUD_OPERATION1_GTOUT.Value = decimal.Parse(values[3]);
-			return;
 		}
 
 		void Parse_from_Local(String ret)
@@ -83,14 +79,12 @@ namespace SoltaTix
 			if (!String.IsNullOrEmpty(sp[2])) NUD_DURATION1_GTOUT.Value = decimal.Parse(sp[2]);
 			if (!String.IsNullOrEmpty(sp[3])) NUD_TOGGLETIMES1_GTOUT.Value = decimal.Parse(sp[3]);
 			NUD_OPERATION1_GTOUT.Value = decimal.Parse(sp[17]);
-			return;
 		}
 
 		protected override void Dispose(bool disposing)
 		{
 			if (disposing && components != null) components.Dispose();
 			base.Dispose(disposing);
-			return;
 		}
 
 		private System.ComponentModel.IContainer components = null;
