@@ -173,7 +173,7 @@ namespace SoltaTix.Tests
             });
         }
 
-        /// <summary>The generic page of commands whose layout the tool does not hold (issue 2).</summary>
+        /// <summary>The generic page of commands whose layout the tool does not hold.</summary>
         [Fact]
         public void CmdPageBuildsParsesMergesAndChecksItsLines()
         {

@@ -6,12 +6,12 @@ using static SoltaTix.Tests.PageTests;
 
 namespace SoltaTix.Tests
 {
-    /// <summary>Read or loaded values that the command pages lost (issue 4's slips).</summary>
-    public class PageSlipTests
+    /// <summary>Read or loaded values that a command page must keep.</summary>
+    public class PageValueTests
     {
         /// <summary>
-        /// Slips 1 and 2: a read whose shown entry did not change, and a loaded line for an entry
-        /// not shown, reach Command_Context. The shown entry is loaded first with masks whose
+        /// A read whose shown entry did not change, and a loaded line for an entry not shown,
+        /// reach Command_Context. The shown entry is loaded first with masks whose
         /// repeated "Reserved" items all agree, so Mono's shared check state raises no event.
         /// </summary>
         [Theory]
@@ -38,7 +38,7 @@ namespace SoltaTix.Tests
             });
         }
 
-        /// <summary>Slip 3: a GTCLT read that cannot be parsed is not a success.</summary>
+        /// <summary>A GTCLT read that cannot be parsed is not a success.</summary>
         [Fact]
         public void GtcltReadThatFailsReturnsFalse()
         {
@@ -46,7 +46,7 @@ namespace SoltaTix.Tests
         }
 
         /// <summary>
-        /// Slip 4 and issue 9's 1 and 2: the second read changes no control, yet sets the command.
+        /// The second read changes no control, yet sets the command.
         /// GTHRM's ACK bit 7 and GTCAN's expansion mask bits 24-31 have no check box; GTMUT's mode
         /// 0 read follows a digital sensor choice made while the mode was 0.
         /// </summary>
@@ -67,7 +67,7 @@ namespace SoltaTix.Tests
             });
         }
 
-        /// <summary>Slip 5: a valid fuel debounce and sampling number land as read, from the
+        /// <summary>A valid fuel debounce and sampling number land as read, from the
         /// designer defaults (debounce 10, count 20) and from a debounce above the new count.</summary>
         [Fact]
         public void GtaisReadLandsItsFuelDebounceWhateverIsOnScreen()
