@@ -1812,12 +1812,7 @@ namespace SoltaTix
 								if ( Executing_Command.str_receive.Contains( temp_cmd ) )
 									Executing_Command.str_receive = Executing_Command.str_receive.Substring( Executing_Command.str_receive.IndexOf( temp_cmd ) );
 
-								// GTFVR replies are parsed by the control registered under
-								// "GTFVR", the same key the file loader takes from GTFVR lines.
-								if ( Executing_Command.Command[ Executing_Command.exec_index ].Equals( "GTFVR" ) )
-									flag = Cmd_List[ "GTFVR" ].ParseCmd( Executing_Command.str_receive );
-								else
-									flag = Cmd_List[ Executing_Command.Command[ Executing_Command.exec_index ] ].ParseCmd( Executing_Command.str_receive );
+								flag = Cmd_List[ Executing_Command.Command[ Executing_Command.exec_index ] ].ParseCmd( Executing_Command.str_receive );
 								
 								if ( !flag )
 								{
